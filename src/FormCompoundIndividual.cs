@@ -16,6 +16,7 @@ using Newtonsoft.Json;
 using ArcheryScoringSystem.Services.IanseoIntegration;
 using ArcheryScoringSystem.Timing;
 using ReaLTaiizor.Controls;
+using Panel = System.Windows.Forms.Panel;
 
 namespace ArcheryScoringSystem
 {

@@ -17,7 +17,6 @@ using TextBox = System.Windows.Forms.TextBox;
 using Label = System.Windows.Forms.Label;
 using ArcheryScoringSystem.Scoring;
 using ArcheryScoringSystem.Timing;
-using ArcheryScoringSystem.UI;
 
 namespace ArcheryScoringSystem
 {

@@ -7,7 +7,6 @@ using System.Media;
 using ArcheryScoringSystem.Services.IanseoIntegration;
 using Application = System.Windows.Forms.Application;
 using Button = System.Windows.Forms.Button;
-using ArcheryScoringSystem.Services.BluetoothRemote;
 using ArcheryScoringSystem.Services;
 using ArcheryScoringSystem.Timing;
 namespace ArcheryScoringSystem

@@ -10,10 +10,7 @@ using Microsoft.Win32;
 using System.Management;
 using System.Media;
 using System.Drawing.Drawing2D;
-using ReaLTaiizor.Enum.Poison;
-using ReaLTaiizor.Forms.Poison;
 using ArcheryScoringSystem.Properties;
-using ArcheryScoringSystem.Helpers;
 
 namespace ArcheryScoringSystem
 {

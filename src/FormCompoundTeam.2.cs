@@ -14,7 +14,6 @@ using ArcheryScoringSystem.Services;
 using ArcheryScoringSystem.Scoring;
 using ArcheryScoringSystem.Timing;
 using ArcheryScoringSystem.Services.IanseoIntegration;
-using static ArcheryScoringSystem.Services.XMLRead;
 
 namespace ArcheryScoringSystem
 {

@@ -6,8 +6,6 @@ using System.Media;
 using System.Windows.Forms;
 using ArcheryScoringSystem.Services.IanseoIntegration;
 using ArcheryScoringSystem.Timing;
-using ArcheryScoringSystem.Timing.Hardware;
-using ArcheryScoringSystem.RoleAssignment;
 
 namespace ArcheryScoringSystem
 {

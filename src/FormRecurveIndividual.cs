@@ -10,6 +10,7 @@ using ArcheryScoringSystem.Services;
 using ArcheryScoringSystem.Services.IanseoIntegration;
 using ArcheryScoringSystem.Timing;
 using ReaLTaiizor.Controls;
+using Panel = System.Windows.Forms.Panel;
 
 namespace ArcheryScoringSystem
 {

@@ -1,4 +1,3 @@
-using ArcheryScoringSystem.Numerations;
 using ArcheryScoringSystem.Properties;
 using System;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using FontAwesome.Sharp;
 using ArcheryScoringSystem.Services.IanseoIntegration;
 using ArcheryScoringSystem.Timing;
-using ScoringCoreCompute = ArcheryScoringSystem.Scoring.ScoringCompute;
 
 namespace ArcheryScoringSystem
 {

@@ -1,6 +1,4 @@
-using ArcheryScoringSystem.Metadata;
 using FontAwesome.Sharp;
-using ReaLTaiizor.Forms;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -10,8 +8,6 @@ using ArcheryScoringSystem;
 using ArcheryScoringSystem.Services;
 using ArcheryScoringSystem.Services.IanseoIntegration;
 using ArcheryScoringSystem.Timing;
-using ArcheryScoringSystem.Settings;
-using ArcheryScoringSystem.UI.Theming;
 using ArcheryScoringSystem.Scoring;
 using System.Net.WebSockets;
 using System.Net.Http;

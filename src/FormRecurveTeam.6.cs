@@ -1,15 +1,9 @@
-using ArcheryScoring.Helpers;
-using ArcheryScoring.Utilities;
 using ArcheryScoringSystem.Configuration;
-using ArcheryScoringSystem.Data;
-using ArcheryScoringSystem.Helpers;
 using ArcheryScoringSystem.Properties;
-using ArcheryScoringSystem.Services.DeviceConnection.Scoreboard;
 using ArcheryScoringSystem.Services.IanseoIntegration;
 using ArcheryScoringSystem.Timing;
 using ArcheryScoringSystem.Utilities;
 using FontAwesome.Sharp;
-using LetArcheryV1.Helpers;
 using Newtonsoft.Json;
 using System;
 using System.ComponentModel;

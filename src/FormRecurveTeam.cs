@@ -8,11 +8,9 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using System.Resources;
 using ArcheryScoringSystem.Properties;
-using ArcheryScoringSystem.Connection;
 using ArcheryScoringSystem.Services;
 using ArcheryScoringSystem.Services.IanseoIntegration;
 using ArcheryScoringSystem.Scoring;
-using ArcheryScoringSystem.Connection.IanseoSocket;
 using ArcheryScoringSystem.Timing;
 namespace ArcheryScoringSystem
 {

@@ -188,7 +188,7 @@ namespace ArcheryScoringSystem
         private void buttoncClose_Click(object sender, EventArgs e)
         {
             // This ends the whole application, including any open scoring or podium windows.
-            Application.Exit();
+            System.Windows.Forms.Application.Exit();
         }
 
         private void buttonMinimize_Click(object sender, EventArgs e)
