@@ -105,11 +105,11 @@ namespace ArcheryScoringSystem
             {
                 btnShootFirstA.BackColor = Color.Lime;
                 btnShootFirstB.BackColor = Color.Gray;
-                _display.SetActiveAthlete(athleteANow: true, athleteBNow: false);
+                _display.SetActiveAthlete(athlete1Active: true, athlete2Active: false);
                 return;
             }
             btnShootFirstA.BackColor = Color.Gray;
-            _display.SetActiveAthlete(athleteANow: false, athleteBNow: false);
+            _display.SetActiveAthlete(athlete1Active: false, athlete2Active: false);
         }
 
         private void btnShootFirstB_Click_4(object sender, EventArgs e)
@@ -118,11 +118,11 @@ namespace ArcheryScoringSystem
             {
                 btnShootFirstB.BackColor = Color.Lime;
                 btnShootFirstA.BackColor = Color.Gray;
-                _display.SetActiveAthlete(athleteANow: false, athleteBNow: true);
+                _display.SetActiveAthlete(athlete1Active: false, athlete2Active: true);
                 return;
             }
             btnShootFirstB.BackColor = Color.Gray;
-            _display.SetActiveAthlete(athleteANow: false, athleteBNow: false);
+            _display.SetActiveAthlete(athlete1Active: false, athlete2Active: false);
         }
 
         /// <summary>
@@ -132,7 +132,7 @@ namespace ArcheryScoringSystem
         {
             btnShootFirstA.BackColor = Color.Gray;
             btnShootFirstB.BackColor = Color.Gray;
-            _display.SetActiveAthlete(athleteANow: false, athleteBNow: false);
+            _display.SetActiveAthlete(athlete1Active: false, athlete2Active: false);
         }
 
         private void lblAthleteName_Click(object sender, EventArgs e)

@@ -325,13 +325,13 @@ namespace ArcheryScoringSystem
             _ianseo = new IanseoFormBinding(IanseoFormProfile.CompoundTeam, this);
 
             // Recovery shares the same engine instance as scoring, so a restored match writes
-            // straight into the live engine state. This form has no scheme and no archer mode, so
-            // an empty scheme name and a no-op restore callback are passed.
+            // straight into the live engine state. This form keeps no event text, so an empty
+            // text and a no-op setter are passed.
             _recovery = new MatchRecoveryBinding(
                 IanseoFormProfile.CompoundTeam, this, _engine,
                 "FormCompoundTeam",
-                schemeName: () => "",
-                restoreArcherMode: isArcher => { });
+                getEventText: () => "",
+                setEventText: _ => { });
 
             this.Shown += FormRecovery_Shown;
             FormMain_Load();

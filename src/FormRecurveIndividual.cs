@@ -262,7 +262,7 @@ namespace ArcheryScoringSystem
             InitializeComponent();
             // The display service is created after the controls exist so that later repaint calls
             // can read the timer label text.
-            _display = new DisplayService(new LedRecurveIndividual());
+            _display = new DisplayService(new LedCompoundIndividual());
 
             // [PHASE 2.B] The Ianseo binding must exist before FormMain_Load() runs.
             _ianseo = new IanseoFormBinding(IanseoFormProfile.RecurveIndividual, this);

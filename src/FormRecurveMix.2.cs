@@ -317,7 +317,7 @@ namespace ArcheryScoringSystem
             VariableSETactive = 1;
             _engine.ClearEnd(1);
             ClearSetRecordBoxes(Athlete1Set1, Athlete2Set1, txtEndScoreASet1, txtEndScoreBSet1,
-                txtMatchScoreASet1, txtMatchScoreBSet1, clearShootoff: false);
+                txtMatchScoreASet1, txtMatchScoreBSet1, isShootOff: false);
             // Set points carried in from the ends before this one. For end 1 both should come out
             // as 0 0.
             int num = StandingBelow(1, Side.A);
@@ -364,7 +364,7 @@ namespace ArcheryScoringSystem
             VariableSETactive = 2;
             _engine.ClearEnd(2);
             ClearSetRecordBoxes(Athlete1Set2, Athlete2Set2, txtEndScoreASet2, txtEndScoreBSet2,
-                txtMatchScoreASet2, txtMatchScoreBSet2, clearShootoff: false);
+                txtMatchScoreASet2, txtMatchScoreBSet2, isShootOff: false);
             btnEnd2.BackColor = Color.IndianRed;
             btnEnd1.BackColor = Color.Gray;
             btnEnd3.BackColor = Color.Gray;
@@ -399,7 +399,7 @@ namespace ArcheryScoringSystem
             VariableSETactive = 3;
             _engine.ClearEnd(3);
             ClearSetRecordBoxes(Athlete1Set3, Athlete2Set3, txtEndScoreASet3, txtEndScoreBSet3,
-                txtMatchScoreASet3, txtMatchScoreBSet3, clearShootoff: false);
+                txtMatchScoreASet3, txtMatchScoreBSet3, isShootOff: false);
             btnEnd3.BackColor = Color.IndianRed;
             btnEnd1.BackColor = Color.Gray;
             btnEnd2.BackColor = Color.Gray;
@@ -434,7 +434,7 @@ namespace ArcheryScoringSystem
             VariableSETactive = 4;
             _engine.ClearEnd(4);
             ClearSetRecordBoxes(Athlete1Set4, Athlete2Set4, txtEndScoreASet4, txtEndScoreBSet4,
-                txtMatchScoreASet4, txtMatchScoreBSet4, clearShootoff: false);
+                txtMatchScoreASet4, txtMatchScoreBSet4, isShootOff: false);
             btnEnd4.BackColor = Color.IndianRed;
             btnEnd1.BackColor = Color.Gray;
             btnEnd2.BackColor = Color.Gray;
@@ -478,7 +478,7 @@ namespace ArcheryScoringSystem
             // clearShootoff true also clears the shoot-off specific state that ends 1 to 4 leave
             // alone.
             ClearSetRecordBoxes(Athlete1Set6, Athlete2Set6, txtEndScoreASet6, txtEndScoreBSet6,
-                txtMatchScoreASet6, txtMatchScoreBSet6, clearShootoff: true);
+                txtMatchScoreASet6, txtMatchScoreBSet6, isShootOff: true);
             btnShootOff.BackColor = Color.IndianRed;
             btnEnd1.BackColor = Color.Gray;
             btnEnd2.BackColor = Color.Gray;

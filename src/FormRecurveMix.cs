@@ -254,7 +254,7 @@ using ArcheryScoringSystem.Timing;
 
             // Created after InitializeComponent and before FormMain_Load, which is the first code
             // that can push text to the LED display.
-            _display = new DisplayService(new LedRecurveMix());
+            _display = new DisplayService(new LedCompoundMix());
 
             _ianseo = new IanseoFormBinding(IanseoFormProfile.RecurveMix, this);
 
@@ -262,7 +262,7 @@ using ArcheryScoringSystem.Timing;
             // bow type and a setter that ignores the restored value.
             _recovery = new Services.MatchRecoveryBinding(
                 IanseoFormProfile.RecurveMix, this, _engine, "FormRecurveMix",
-                getBowType: () => "", setBowType: _ => { });
+                getEventText: () => "", setEventText: _ => { });
 
             // Recovery is deferred to the Shown event because a modal prompt raised from the
             // constructor would appear before the window exists.

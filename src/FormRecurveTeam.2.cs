@@ -342,7 +342,7 @@ namespace ArcheryScoringSystem
             _engine.ClearEnd(1);
             ClearSetRecordBoxes(Athlete1Set1, Athlete2Set1,
                 txtEndScoreASet1, txtEndScoreBSet1, txtMatchScoreASet1, txtMatchScoreBSet1,
-                resetShootOff: false);
+                isShootOff: false);
 
             // The match score shown for a new end comes from the ends before it. For end 1 this is
             // the standing before any end is shot.
@@ -392,7 +392,7 @@ namespace ArcheryScoringSystem
             _engine.ClearEnd(2);
             ClearSetRecordBoxes(Athlete1Set2, Athlete2Set2,
                 txtEndScoreASet2, txtEndScoreBSet2, txtMatchScoreASet2, txtMatchScoreBSet2,
-                resetShootOff: false);
+                isShootOff: false);
 
             btnEnd2.BackColor = Color.IndianRed;
             btnEnd1.BackColor = Color.Gray;
@@ -433,7 +433,7 @@ namespace ArcheryScoringSystem
             _engine.ClearEnd(3);
             ClearSetRecordBoxes(Athlete1Set3, Athlete2Set3,
                 txtEndScoreASet3, txtEndScoreBSet3, txtMatchScoreASet3, txtMatchScoreBSet3,
-                resetShootOff: false);
+                isShootOff: false);
 
             btnEnd3.BackColor = Color.IndianRed;
             btnEnd1.BackColor = Color.Gray;
@@ -474,7 +474,7 @@ namespace ArcheryScoringSystem
             _engine.ClearEnd(4);
             ClearSetRecordBoxes(Athlete1Set4, Athlete2Set4,
                 txtEndScoreASet4, txtEndScoreBSet4, txtMatchScoreASet4, txtMatchScoreBSet4,
-                resetShootOff: false);
+                isShootOff: false);
 
             btnEnd4.BackColor = Color.IndianRed;
             btnEnd1.BackColor = Color.Gray;
@@ -506,7 +506,7 @@ namespace ArcheryScoringSystem
         /// <summary>
         /// The shoot-off is stored as end 6 and uses a 60 s timer duration. Unlike the regular
         /// ends, it clears the starting side before the cells are cleared, and it calls
-        /// ClearSetRecordBoxes with resetShootOff: true.
+        /// ClearSetRecordBoxes with isShootOff: true.
         /// </summary>
         private void btnShootOff_Click(object sender, EventArgs e)
         {
@@ -520,7 +520,7 @@ namespace ArcheryScoringSystem
             _engine.ClearEnd(6);
             ClearSetRecordBoxes(Athlete1Set6, Athlete2Set6,
                 txtEndScoreASet6, txtEndScoreBSet6, txtMatchScoreASet6, txtMatchScoreBSet6,
-                resetShootOff: true);
+                isShootOff: true);
 
             btnShootOff.BackColor = Color.IndianRed;
             btnEnd1.BackColor = Color.Gray;

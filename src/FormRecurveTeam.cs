@@ -59,11 +59,11 @@ namespace ArcheryScoringSystem
 
 
         /// <summary>
-        /// Set play: six set points win, four regular sets, and a three-arrow shoot-off. These
+        /// Set play: six arrows a set, four regular sets, and a three-arrow shoot-off. These
         /// match the four 6-arrow set arrays and the 3-arrow Set6 arrays.
         /// </summary>
         private readonly SetScoreEngine _engine =
-    new SetScoreEngine(ScoringMode.SetPlay, setsPerSideToWin: 6, nonshootoffSets: 4, arrowCountShootOff: 3);
+    new SetScoreEngine(ScoringMode.SetPlay, arrowsPerEnd: 6, regularEnds: 4, shootOffArrows: 3);
 
         // Centralized display push/clear service.
         private DisplayService _display;
@@ -299,14 +299,14 @@ namespace ArcheryScoringSystem
             InitializeComponent();
             // The display, Ianseo and recovery bindings are built after InitializeComponent
             // because they take this form and drive its controls.
-            _display = new DisplayService(new LedRecurveTeam());
+            _display = new DisplayService(new LedCompoundTeam());
             _ianseo = new IanseoFormBinding(IanseoFormProfile.RecurveTeam, this);
             // Recovery shares the same scoring engine, so a restored snapshot writes straight into
             // the live match state.
             _recovery = new MatchRecoveryBinding(
-                IanseoFormProfile.RecurveTeam, this, _engine, formId: "FormRecurveTeam",
-                getLockGen: () => "",
-                setLockGen: _ => { });                 // recurve team does not lock generation
+                IanseoFormProfile.RecurveTeam, this, _engine, formKey: "FormRecurveTeam",
+                getEventText: () => "",
+                setEventText: _ => { });               // recurve team keeps no event text
             // Restore is prompted on Shown rather than in the constructor, so the dialog appears
             // over a visible, fully laid-out form.
             Shown += FormRecovery_Shown;

@@ -142,8 +142,8 @@ namespace ArcheryScoringSystem.Services.IanseoIntegration
         private void UpdateNameLocks()
         {
             _form.SetNameFieldsReadOnly(
-                readOnlyTeamNames: _autoOn && _pullTeamNames,
-                readOnlyContingentNames: _autoOn && _pullContingentNames);
+                lockTeam: _autoOn && _pullTeamNames,
+                lockContingent: _autoOn && _pullContingentNames);
         }
 
         public void Dispose() => _sync.Stop();
