@@ -2,6 +2,887 @@ namespace ArcheryScoringSystem
 {
 	public partial class FormCompoundMix
 	{
+		private void InitializeComponent()
+		{
+			components = new System.ComponentModel.Container();
+			panelAtas = new System.Windows.Forms.Panel();
+			buttonMaximize = new System.Windows.Forms.Button();
+			buttonNormal = new System.Windows.Forms.Button();
+			buttonMinimize = new System.Windows.Forms.Button();
+			buttoncClose = new System.Windows.Forms.Button();
+			pictureBox8 = new System.Windows.Forms.PictureBox();
+			lblPanelAtas = new System.Windows.Forms.Label();
+			btnSetting = new System.Windows.Forms.Button();
+			btnClear = new System.Windows.Forms.Button();
+			btnArcherMode = new System.Windows.Forms.Button();
+			checkBoxAutoMode = new System.Windows.Forms.CheckBox();
+			checkBoxPullTeamNames = new System.Windows.Forms.CheckBox();
+			checkBoxPullContingentNames = new System.Windows.Forms.CheckBox();
+			labelIanseoStatus = new System.Windows.Forms.Label();
+			pictureBox2 = new System.Windows.Forms.PictureBox();
+			pictureBox1 = new System.Windows.Forms.PictureBox();
+			groupBox1 = new System.Windows.Forms.GroupBox();
+			tableLayoutPanel_Numpad1 = new System.Windows.Forms.TableLayoutPanel();
+			ButtonAX = new ReaLTaiizor.Controls.NightButton();
+			ButtonA10 = new ReaLTaiizor.Controls.NightButton();
+			ButtonA9 = new ReaLTaiizor.Controls.NightButton();
+			ButtonA8 = new ReaLTaiizor.Controls.NightButton();
+			ButtonA7 = new ReaLTaiizor.Controls.NightButton();
+			ButtonA6 = new ReaLTaiizor.Controls.NightButton();
+			ButtonA5 = new ReaLTaiizor.Controls.NightButton();
+			ButtonA4 = new ReaLTaiizor.Controls.NightButton();
+			ButtonA3 = new ReaLTaiizor.Controls.NightButton();
+			ButtonA2 = new ReaLTaiizor.Controls.NightButton();
+			ButtonA1 = new ReaLTaiizor.Controls.NightButton();
+			ButtonAM = new ReaLTaiizor.Controls.NightButton();
+			tableLayoutPanel_CurrentScore1 = new System.Windows.Forms.TableLayoutPanel();
+			txtArrowA1 = new System.Windows.Forms.TextBox();
+			txtArrowA2 = new System.Windows.Forms.TextBox();
+			txtArrowA3 = new System.Windows.Forms.TextBox();
+			txtArrowA4 = new System.Windows.Forms.TextBox();
+			label1 = new System.Windows.Forms.Label();
+			labelEndScoreA = new System.Windows.Forms.Label();
+			panel_Ath1_Top = new System.Windows.Forms.Panel();
+			tableLayoutPanel_Data1 = new System.Windows.Forms.TableLayoutPanel();
+			label5 = new System.Windows.Forms.Label();
+			txtTeamNameA = new System.Windows.Forms.TextBox();
+			label14 = new System.Windows.Forms.Label();
+			txtAthleteNamesA = new System.Windows.Forms.TextBox();
+			lblAthleteName = new System.Windows.Forms.Label();
+			cmbxContingentAthlete1 = new System.Windows.Forms.ComboBox();
+			panel_Upload1 = new System.Windows.Forms.Panel();
+			upload1 = new System.Windows.Forms.Button();
+			btnShootFirstA = new System.Windows.Forms.Button();
+			txtMatchScoreASet1 = new System.Windows.Forms.TextBox();
+			txtMatchScoreASet2 = new System.Windows.Forms.TextBox();
+			txtMatchScoreASet3 = new System.Windows.Forms.TextBox();
+			txtMatchScoreASet4 = new System.Windows.Forms.TextBox();
+			txtEndScoreBSet1 = new System.Windows.Forms.TextBox();
+			txtEndScoreBSet3 = new System.Windows.Forms.TextBox();
+			txtEndScoreBSet2 = new System.Windows.Forms.TextBox();
+			txtEndScoreBSet4 = new System.Windows.Forms.TextBox();
+			txtEndScoreASet1 = new System.Windows.Forms.TextBox();
+			txtEndScoreASet3 = new System.Windows.Forms.TextBox();
+			txtEndScoreASet2 = new System.Windows.Forms.TextBox();
+			txtEndScoreASet4 = new System.Windows.Forms.TextBox();
+			txtMatchScoreBSet1 = new System.Windows.Forms.TextBox();
+			txtMatchScoreBSet3 = new System.Windows.Forms.TextBox();
+			txtMatchScoreBSet2 = new System.Windows.Forms.TextBox();
+			txtMatchScoreBSet4 = new System.Windows.Forms.TextBox();
+			txtArrowASet1_1 = new System.Windows.Forms.TextBox();
+			txtArrowASet3_1 = new System.Windows.Forms.TextBox();
+			txtArrowASet2_1 = new System.Windows.Forms.TextBox();
+			txtArrowASet4_1 = new System.Windows.Forms.TextBox();
+			bunifuCustomTextboxSet5A1 = new System.Windows.Forms.TextBox();
+			txtArrowBSet1_1 = new System.Windows.Forms.TextBox();
+			txtArrowBSet3_1 = new System.Windows.Forms.TextBox();
+			txtArrowBSet2_1 = new System.Windows.Forms.TextBox();
+			txtArrowBSet4_1 = new System.Windows.Forms.TextBox();
+			bunifuCustomTextboxSet5B1 = new System.Windows.Forms.TextBox();
+			txtArrowASet1_2 = new System.Windows.Forms.TextBox();
+			txtArrowASet3_2 = new System.Windows.Forms.TextBox();
+			txtArrowASet2_2 = new System.Windows.Forms.TextBox();
+			txtArrowASet4_2 = new System.Windows.Forms.TextBox();
+			bunifuCustomTextboxSet5A2 = new System.Windows.Forms.TextBox();
+			txtArrowBSet1_2 = new System.Windows.Forms.TextBox();
+			txtArrowBSet3_2 = new System.Windows.Forms.TextBox();
+			txtArrowBSet2_2 = new System.Windows.Forms.TextBox();
+			txtArrowBSet4_2 = new System.Windows.Forms.TextBox();
+			bunifuCustomTextboxSet5B2 = new System.Windows.Forms.TextBox();
+			txtArrowASet1_3 = new System.Windows.Forms.TextBox();
+			txtArrowASet3_3 = new System.Windows.Forms.TextBox();
+			txtArrowASet2_3 = new System.Windows.Forms.TextBox();
+			txtArrowASet4_3 = new System.Windows.Forms.TextBox();
+			bunifuCustomTextboxSet5A3 = new System.Windows.Forms.TextBox();
+			txtArrowBSet1_3 = new System.Windows.Forms.TextBox();
+			txtArrowBSet3_3 = new System.Windows.Forms.TextBox();
+			txtArrowBSet2_3 = new System.Windows.Forms.TextBox();
+			txtArrowBSet4_3 = new System.Windows.Forms.TextBox();
+			bunifuCustomTextboxSet5B3 = new System.Windows.Forms.TextBox();
+			txtArrowASet1_4 = new System.Windows.Forms.TextBox();
+			txtArrowASet3_4 = new System.Windows.Forms.TextBox();
+			txtArrowASet2_4 = new System.Windows.Forms.TextBox();
+			txtArrowASet4_4 = new System.Windows.Forms.TextBox();
+			bunifuCustomTextboxSet5A4 = new System.Windows.Forms.TextBox();
+			txtArrowBSet1_4 = new System.Windows.Forms.TextBox();
+			txtArrowBSet3_4 = new System.Windows.Forms.TextBox();
+			txtArrowBSet2_4 = new System.Windows.Forms.TextBox();
+			txtArrowBSet4_4 = new System.Windows.Forms.TextBox();
+			bunifuCustomTextboxSet5B4 = new System.Windows.Forms.TextBox();
+			bunifuCustomTextboxSet5A5 = new System.Windows.Forms.TextBox();
+			bunifuCustomTextboxSet5B5 = new System.Windows.Forms.TextBox();
+			bunifuCustomTextboxSet5A6 = new System.Windows.Forms.TextBox();
+			bunifuCustomTextboxSet5B6 = new System.Windows.Forms.TextBox();
+			bunifuCustomLabel1 = new System.Windows.Forms.Label();
+			bunifuCustomLabel16 = new System.Windows.Forms.Label();
+			bunifuCustomLabel2 = new System.Windows.Forms.Label();
+			bunifuCustomLabel15 = new System.Windows.Forms.Label();
+			bunifuCustomLabel3 = new System.Windows.Forms.Label();
+			bunifuCustomLabel9 = new System.Windows.Forms.Label();
+			bunifuCustomLabel5 = new System.Windows.Forms.Label();
+			bunifuCustomLabel10 = new System.Windows.Forms.Label();
+			bunifuCustomLabel7 = new System.Windows.Forms.Label();
+			bunifuCustomLabel11 = new System.Windows.Forms.Label();
+			bunifuCustomLabel4 = new System.Windows.Forms.Label();
+			bunifuCustomLabel12 = new System.Windows.Forms.Label();
+			bunifuCustomLabel6 = new System.Windows.Forms.Label();
+			bunifuCustomLabel13 = new System.Windows.Forms.Label();
+			bunifuCustomLabel8 = new System.Windows.Forms.Label();
+			bunifuCustomLabel14 = new System.Windows.Forms.Label();
+			btnEnd1 = new System.Windows.Forms.Button();
+			btnEnd3 = new System.Windows.Forms.Button();
+			btnEnd2 = new System.Windows.Forms.Button();
+			btnEnd4 = new System.Windows.Forms.Button();
+			panelUtama = new System.Windows.Forms.Panel();
+			panel_Scoring = new System.Windows.Forms.Panel();
+			tlpScoreCenter = new System.Windows.Forms.TableLayoutPanel();
+			buttonWinnerAthlete1 = new System.Windows.Forms.Button();
+			txtArrowASet6_3 = new System.Windows.Forms.TextBox();
+			txtArrowASet6_2 = new System.Windows.Forms.TextBox();
+			txtArrowASet6_1 = new System.Windows.Forms.TextBox();
+			btnShootOff = new System.Windows.Forms.Button();
+			txtArrowBSet6_1 = new System.Windows.Forms.TextBox();
+			txtArrowBSet6_2 = new System.Windows.Forms.TextBox();
+			txtArrowBSet6_3 = new System.Windows.Forms.TextBox();
+			buttonWinnerAthlete2 = new System.Windows.Forms.Button();
+			tlpScoreRight = new System.Windows.Forms.TableLayoutPanel();
+			txtEndScoreBSet6 = new System.Windows.Forms.TextBox();
+			txtMatchScoreBSet6 = new System.Windows.Forms.TextBox();
+			tlpScoreLeft = new System.Windows.Forms.TableLayoutPanel();
+			txtMatchScoreASet6 = new System.Windows.Forms.TextBox();
+			txtEndScoreASet6 = new System.Windows.Forms.TextBox();
+			tableLayoutPanel_Timing = new System.Windows.Forms.TableLayoutPanel();
+			panel_Hidden = new System.Windows.Forms.Panel();
+			labelSecArcherAthlete1 = new System.Windows.Forms.Label();
+			bunifuMetroTextbox1 = new System.Windows.Forms.TextBox();
+			textBox3 = new System.Windows.Forms.TextBox();
+			buttonStartAthlete1 = new System.Windows.Forms.PictureBox();
+			buttonPauseAthlete = new System.Windows.Forms.PictureBox();
+			buttonStopAthlete = new System.Windows.Forms.PictureBox();
+			labelSecArcherAthlete2 = new System.Windows.Forms.Label();
+			buttonStartAthlete2 = new System.Windows.Forms.PictureBox();
+			tableLayoutPanel_Setting = new System.Windows.Forms.TableLayoutPanel();
+			groupBox6 = new System.Windows.Forms.GroupBox();
+			comboBoxSound = new System.Windows.Forms.ComboBox();
+			buttonImageSound = new System.Windows.Forms.PictureBox();
+			groupBox4 = new System.Windows.Forms.GroupBox();
+			numericUpDownRed = new System.Windows.Forms.NumericUpDown();
+			label7 = new System.Windows.Forms.Label();
+			label8 = new System.Windows.Forms.Label();
+			groupBox3 = new System.Windows.Forms.GroupBox();
+			numericUpDownGreen = new System.Windows.Forms.NumericUpDown();
+			label9 = new System.Windows.Forms.Label();
+			label10 = new System.Windows.Forms.Label();
+			groupBox5 = new System.Windows.Forms.GroupBox();
+			numericUpDownYellow = new System.Windows.Forms.NumericUpDown();
+			label11 = new System.Windows.Forms.Label();
+			label12 = new System.Windows.Forms.Label();
+			panel_Right = new System.Windows.Forms.Panel();
+			groupBox2 = new System.Windows.Forms.GroupBox();
+			tableLayoutPanel_Numpad2 = new System.Windows.Forms.TableLayoutPanel();
+			ButtonBX = new ReaLTaiizor.Controls.NightButton();
+			ButtonB10 = new ReaLTaiizor.Controls.NightButton();
+			ButtonB9 = new ReaLTaiizor.Controls.NightButton();
+			ButtonB8 = new ReaLTaiizor.Controls.NightButton();
+			ButtonB7 = new ReaLTaiizor.Controls.NightButton();
+			ButtonB6 = new ReaLTaiizor.Controls.NightButton();
+			ButtonB5 = new ReaLTaiizor.Controls.NightButton();
+			ButtonB4 = new ReaLTaiizor.Controls.NightButton();
+			ButtonB3 = new ReaLTaiizor.Controls.NightButton();
+			ButtonB2 = new ReaLTaiizor.Controls.NightButton();
+			ButtonB1 = new ReaLTaiizor.Controls.NightButton();
+			ButtonBM = new ReaLTaiizor.Controls.NightButton();
+			tableLayoutPanel_CurrentScore2 = new System.Windows.Forms.TableLayoutPanel();
+			txtArrowB1 = new System.Windows.Forms.TextBox();
+			txtArrowB2 = new System.Windows.Forms.TextBox();
+			txtArrowB3 = new System.Windows.Forms.TextBox();
+			txtArrowB4 = new System.Windows.Forms.TextBox();
+			labelEndScoreB = new System.Windows.Forms.Label();
+			label4 = new System.Windows.Forms.Label();
+			tableLayoutPanel_Data2 = new System.Windows.Forms.TableLayoutPanel();
+			label2 = new System.Windows.Forms.Label();
+			txtTeamNameB = new System.Windows.Forms.TextBox();
+			label15 = new System.Windows.Forms.Label();
+			txtAthleteNamesB = new System.Windows.Forms.TextBox();
+			label3 = new System.Windows.Forms.Label();
+			cmbxContingentAthlete2 = new System.Windows.Forms.ComboBox();
+			panel_Upload2 = new System.Windows.Forms.Panel();
+			upload2 = new System.Windows.Forms.Button();
+			btnShootFirstB = new System.Windows.Forms.Button();
+			panel_Left = new System.Windows.Forms.Panel();
+			txtArrowBSet6_4 = new System.Windows.Forms.TextBox();
+			txtArrowASet6_4 = new System.Windows.Forms.TextBox();
+			panelAtas.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)pictureBox8).BeginInit();
+			((System.ComponentModel.ISupportInitialize)pictureBox2).BeginInit();
+			((System.ComponentModel.ISupportInitialize)pictureBox1).BeginInit();
+			groupBox1.SuspendLayout();
+			tableLayoutPanel_Numpad1.SuspendLayout();
+			tableLayoutPanel_CurrentScore1.SuspendLayout();
+			panel_Ath1_Top.SuspendLayout();
+			tableLayoutPanel_Data1.SuspendLayout();
+			panel_Upload1.SuspendLayout();
+			panelUtama.SuspendLayout();
+			panel_Scoring.SuspendLayout();
+			tlpScoreCenter.SuspendLayout();
+			tlpScoreRight.SuspendLayout();
+			tlpScoreLeft.SuspendLayout();
+			tableLayoutPanel_Timing.SuspendLayout();
+			panel_Hidden.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)buttonStartAthlete1).BeginInit();
+			((System.ComponentModel.ISupportInitialize)buttonPauseAthlete).BeginInit();
+			((System.ComponentModel.ISupportInitialize)buttonStopAthlete).BeginInit();
+			((System.ComponentModel.ISupportInitialize)buttonStartAthlete2).BeginInit();
+			tableLayoutPanel_Setting.SuspendLayout();
+			groupBox6.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)buttonImageSound).BeginInit();
+			groupBox4.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)numericUpDownRed).BeginInit();
+			groupBox3.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)numericUpDownGreen).BeginInit();
+			groupBox5.SuspendLayout();
+			((System.ComponentModel.ISupportInitialize)numericUpDownYellow).BeginInit();
+			panel_Right.SuspendLayout();
+			groupBox2.SuspendLayout();
+			tableLayoutPanel_Numpad2.SuspendLayout();
+			tableLayoutPanel_CurrentScore2.SuspendLayout();
+			tableLayoutPanel_Data2.SuspendLayout();
+			panel_Upload2.SuspendLayout();
+			panel_Left.SuspendLayout();
+			this.SuspendLayout();
+			// 
+			// panelAtas
+			// 
+			panelAtas.BackColor = System.Drawing.Color.FromArgb(225, 107, 90);
+			panelAtas.Controls.Add(buttonMaximize);
+			panelAtas.Controls.Add(buttonNormal);
+			panelAtas.Controls.Add(buttonMinimize);
+			panelAtas.Controls.Add(buttoncClose);
+			panelAtas.Controls.Add(pictureBox8);
+			panelAtas.Controls.Add(lblPanelAtas);
+			panelAtas.Controls.Add(btnSetting);
+			panelAtas.Controls.Add(btnClear);
+			panelAtas.Controls.Add(btnArcherMode);
+			panelAtas.Controls.Add(checkBoxAutoMode);
+			panelAtas.Controls.Add(checkBoxPullTeamNames);
+			panelAtas.Controls.Add(checkBoxPullContingentNames);
+			panelAtas.Controls.Add(labelIanseoStatus);
+			panelAtas.Dock = System.Windows.Forms.DockStyle.Top;
+			panelAtas.Location = new System.Drawing.Point(0, 0);
+			panelAtas.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+			panelAtas.Name = "panelAtas";
+			panelAtas.Size = new System.Drawing.Size(1892, 66);
+			panelAtas.TabIndex = 1;
+			panelAtas.MouseDown += new System.Windows.Forms.MouseEventHandler(FormDrag_N_release_MouseDown);
+			// 
+			// buttonMaximize
+			// 
+			buttonMaximize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+			buttonMaximize.Cursor = System.Windows.Forms.Cursors.Hand;
+			buttonMaximize.FlatAppearance.BorderSize = 0;
+			buttonMaximize.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			buttonMaximize.Image = ArcheryScoringSystem.Properties.Resources.maximize3;
+			buttonMaximize.Location = new System.Drawing.Point(1764, 0);
+			buttonMaximize.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+			buttonMaximize.Name = "buttonMaximize";
+			buttonMaximize.Size = new System.Drawing.Size(64, 66);
+			buttonMaximize.TabIndex = 21;
+			buttonMaximize.UseVisualStyleBackColor = true;
+			buttonMaximize.Click += new System.EventHandler(buttonMaximize_Click);
+			// 
+			// buttonNormal
+			// 
+			buttonNormal.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+			buttonNormal.Cursor = System.Windows.Forms.Cursors.Hand;
+			buttonNormal.FlatAppearance.BorderSize = 0;
+			buttonNormal.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			buttonNormal.Image = ArcheryScoringSystem.Properties.Resources.Normal;
+			buttonNormal.Location = new System.Drawing.Point(1756, 0);
+			buttonNormal.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+			buttonNormal.Name = "buttonNormal";
+			buttonNormal.Size = new System.Drawing.Size(64, 66);
+			buttonNormal.TabIndex = 20;
+			buttonNormal.UseVisualStyleBackColor = true;
+			buttonNormal.Visible = false;
+			buttonNormal.Click += new System.EventHandler(buttonNormal_Click);
+			// 
+			// buttonMinimize
+			// 
+			buttonMinimize.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+			buttonMinimize.Cursor = System.Windows.Forms.Cursors.Hand;
+			buttonMinimize.FlatAppearance.BorderSize = 0;
+			buttonMinimize.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			buttonMinimize.Image = ArcheryScoringSystem.Properties.Resources.Minimize1;
+			buttonMinimize.Location = new System.Drawing.Point(1688, 0);
+			buttonMinimize.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+			buttonMinimize.Name = "buttonMinimize";
+			buttonMinimize.Size = new System.Drawing.Size(64, 66);
+			buttonMinimize.TabIndex = 19;
+			buttonMinimize.UseVisualStyleBackColor = true;
+			buttonMinimize.Click += new System.EventHandler(buttonMinimize_Click);
+			// 
+			// buttoncClose
+			// 
+			buttoncClose.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+			buttoncClose.Cursor = System.Windows.Forms.Cursors.Hand;
+			buttoncClose.FlatAppearance.BorderSize = 0;
+			buttoncClose.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			buttoncClose.Image = ArcheryScoringSystem.Properties.Resources.Close;
+			buttoncClose.Location = new System.Drawing.Point(1827, 3);
+			buttoncClose.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+			buttoncClose.Name = "buttoncClose";
+			buttoncClose.Size = new System.Drawing.Size(64, 66);
+			buttoncClose.TabIndex = 18;
+			buttoncClose.UseVisualStyleBackColor = true;
+			buttoncClose.Click += new System.EventHandler(buttonClose_Click);
+			// 
+			// pictureBox8
+			// 
+			pictureBox8.Image = ArcheryScoringSystem.Properties.Resources.Cool_Text3;
+			pictureBox8.Location = new System.Drawing.Point(9, 5);
+			pictureBox8.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+			pictureBox8.Name = "pictureBox8";
+			pictureBox8.Size = new System.Drawing.Size(51, 52);
+			pictureBox8.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+			pictureBox8.TabIndex = 12;
+			pictureBox8.TabStop = false;
+			// 
+			// lblPanelAtas
+			// 
+			lblPanelAtas.AutoSize = true;
+			lblPanelAtas.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+			lblPanelAtas.ForeColor = System.Drawing.Color.White;
+			lblPanelAtas.Location = new System.Drawing.Point(60, 22);
+			lblPanelAtas.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
+			lblPanelAtas.Name = "lblPanelAtas";
+			lblPanelAtas.Size = new System.Drawing.Size(372, 25);
+			lblPanelAtas.TabIndex = 13;
+			lblPanelAtas.Text = "ALTERNATE SHOOTING SCORING SYSTEM";
+			// 
+			// btnSetting
+			// 
+			btnSetting.Location = new System.Drawing.Point(1330, 14);
+			btnSetting.Name = "btnSetting";
+			btnSetting.Size = new System.Drawing.Size(110, 38);
+			btnSetting.TabIndex = 50;
+			btnSetting.TabStop = false;
+			btnSetting.Text = "⚙ Setting";
+			btnSetting.UseVisualStyleBackColor = true;
+			btnSetting.Click += new System.EventHandler(btnSetting_Click);
+			// 
+			// btnClear
+			// 
+			btnClear.Location = new System.Drawing.Point(1450, 14);
+			btnClear.Name = "btnClear";
+			btnClear.Size = new System.Drawing.Size(110, 38);
+			btnClear.TabIndex = 51;
+			btnClear.TabStop = false;
+			btnClear.Text = "✕ Clear";
+			btnClear.UseVisualStyleBackColor = true;
+			btnClear.Click += new System.EventHandler(btnClear_Click);
+			// 
+			// btnArcherMode
+			// 
+			btnArcherMode.BackColor = System.Drawing.Color.SeaGreen;
+			btnArcherMode.ForeColor = System.Drawing.Color.White;
+			btnArcherMode.Location = new System.Drawing.Point(1570, 14);
+			btnArcherMode.Name = "btnArcherMode";
+			btnArcherMode.Size = new System.Drawing.Size(110, 38);
+			btnArcherMode.TabIndex = 52;
+			btnArcherMode.TabStop = false;
+			btnArcherMode.Text = "Normal";
+			btnArcherMode.UseVisualStyleBackColor = false;
+			btnArcherMode.Click += new System.EventHandler(btnArcherMode_Click);
+			// 
+			// checkBoxAutoMode
+			// 
+			checkBoxAutoMode.AutoSize = true;
+			checkBoxAutoMode.ForeColor = System.Drawing.Color.White;
+			checkBoxAutoMode.Location = new System.Drawing.Point(450, 20);
+			checkBoxAutoMode.Name = "checkBoxAutoMode";
+			checkBoxAutoMode.Size = new System.Drawing.Size(148, 24);
+			checkBoxAutoMode.TabIndex = 53;
+			checkBoxAutoMode.Text = "Auto (Ianseo)";
+			checkBoxAutoMode.UseVisualStyleBackColor = true;
+			checkBoxAutoMode.CheckedChanged += new System.EventHandler(checkBoxAutoMode_CheckedChanged);
+			// 
+			// checkBoxPullTeamNames
+			// 
+			checkBoxPullTeamNames.AutoSize = true;
+			checkBoxPullTeamNames.Checked = true;
+			checkBoxPullTeamNames.CheckState = System.Windows.Forms.CheckState.Checked;
+			checkBoxPullTeamNames.ForeColor = System.Drawing.Color.White;
+			checkBoxPullTeamNames.Location = new System.Drawing.Point(620, 2);
+			checkBoxPullTeamNames.Name = "checkBoxPullTeamNames";
+			checkBoxPullTeamNames.Size = new System.Drawing.Size(190, 24);
+			checkBoxPullTeamNames.TabIndex = 55;
+			checkBoxPullTeamNames.Text = "Pull Nama Pasukan";
+			checkBoxPullTeamNames.UseVisualStyleBackColor = true;
+			checkBoxPullTeamNames.CheckedChanged += new System.EventHandler(checkBoxPullTeamNames_CheckedChanged);
+			// 
+			// checkBoxPullContingentNames
+			// 
+			checkBoxPullContingentNames.AutoSize = true;
+			checkBoxPullContingentNames.Checked = true;
+			checkBoxPullContingentNames.CheckState = System.Windows.Forms.CheckState.Checked;
+			checkBoxPullContingentNames.ForeColor = System.Drawing.Color.White;
+			checkBoxPullContingentNames.Location = new System.Drawing.Point(620, 34);
+			checkBoxPullContingentNames.Name = "checkBoxPullContingentNames";
+			checkBoxPullContingentNames.Size = new System.Drawing.Size(160, 24);
+			checkBoxPullContingentNames.TabIndex = 56;
+			checkBoxPullContingentNames.Text = "Pull Nama Atlet";
+			checkBoxPullContingentNames.UseVisualStyleBackColor = true;
+			checkBoxPullContingentNames.CheckedChanged += new System.EventHandler(checkBoxPullContingentNames_CheckedChanged);
+			// 
+			// labelIanseoStatus
+			// 
+			labelIanseoStatus.AutoSize = true;
+			labelIanseoStatus.Font = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+			labelIanseoStatus.ForeColor = System.Drawing.Color.White;
+			labelIanseoStatus.Location = new System.Drawing.Point(850, 22);
+			labelIanseoStatus.Name = "labelIanseoStatus";
+			labelIanseoStatus.Size = new System.Drawing.Size(0, 25);
+			labelIanseoStatus.TabIndex = 54;
+			// 
+			// pictureBox2
+			// 
+			pictureBox2.Location = new System.Drawing.Point(19, 8);
+			pictureBox2.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+			pictureBox2.Name = "pictureBox2";
+			pictureBox2.Size = new System.Drawing.Size(150, 77);
+			pictureBox2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+			pictureBox2.TabIndex = 42;
+			pictureBox2.TabStop = false;
+			// 
+			// pictureBox1
+			// 
+			pictureBox1.Location = new System.Drawing.Point(19, 8);
+			pictureBox1.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+			pictureBox1.Name = "pictureBox1";
+			pictureBox1.Size = new System.Drawing.Size(150, 77);
+			pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+			pictureBox1.TabIndex = 41;
+			pictureBox1.TabStop = false;
+			// 
+			// groupBox1
+			// 
+			groupBox1.BackColor = System.Drawing.Color.FromArgb(64, 69, 76);
+			groupBox1.Controls.Add(tableLayoutPanel_Numpad1);
+			groupBox1.Controls.Add(tableLayoutPanel_CurrentScore1);
+			groupBox1.Controls.Add(panel_Ath1_Top);
+			groupBox1.Dock = System.Windows.Forms.DockStyle.Fill;
+			groupBox1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			groupBox1.Font = new System.Drawing.Font("Arial Narrow", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
+			groupBox1.ForeColor = System.Drawing.Color.White;
+			groupBox1.Location = new System.Drawing.Point(0, 0);
+			groupBox1.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+			groupBox1.Name = "groupBox1";
+			groupBox1.Padding = new System.Windows.Forms.Padding(4, 5, 4, 5);
+			groupBox1.Size = new System.Drawing.Size(400, 860);
+			groupBox1.TabIndex = 6;
+			groupBox1.TabStop = false;
+			groupBox1.Text = "TEAM 1";
+			// 
+			// tableLayoutPanel_Numpad1
+			// 
+			tableLayoutPanel_Numpad1.ColumnCount = 5;
+			tableLayoutPanel_Numpad1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 20F));
+			tableLayoutPanel_Numpad1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 20F));
+			tableLayoutPanel_Numpad1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 20F));
+			tableLayoutPanel_Numpad1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 20F));
+			tableLayoutPanel_Numpad1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 20F));
+			tableLayoutPanel_Numpad1.Controls.Add(ButtonAX, 1, 0);
+			tableLayoutPanel_Numpad1.Controls.Add(ButtonA10, 2, 0);
+			tableLayoutPanel_Numpad1.Controls.Add(ButtonA9, 3, 0);
+			tableLayoutPanel_Numpad1.Controls.Add(ButtonA8, 1, 1);
+			tableLayoutPanel_Numpad1.Controls.Add(ButtonA7, 2, 1);
+			tableLayoutPanel_Numpad1.Controls.Add(ButtonA6, 3, 1);
+			tableLayoutPanel_Numpad1.Controls.Add(ButtonA5, 1, 2);
+			tableLayoutPanel_Numpad1.Controls.Add(ButtonA4, 2, 2);
+			tableLayoutPanel_Numpad1.Controls.Add(ButtonA3, 3, 2);
+			tableLayoutPanel_Numpad1.Controls.Add(ButtonA2, 1, 3);
+			tableLayoutPanel_Numpad1.Controls.Add(ButtonA1, 2, 3);
+			tableLayoutPanel_Numpad1.Controls.Add(ButtonAM, 3, 3);
+			tableLayoutPanel_Numpad1.Dock = System.Windows.Forms.DockStyle.Bottom;
+			tableLayoutPanel_Numpad1.Location = new System.Drawing.Point(4, 491);
+			tableLayoutPanel_Numpad1.Name = "tableLayoutPanel_Numpad1";
+			tableLayoutPanel_Numpad1.RowCount = 5;
+			tableLayoutPanel_Numpad1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 25F));
+			tableLayoutPanel_Numpad1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 25F));
+			tableLayoutPanel_Numpad1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 25F));
+			tableLayoutPanel_Numpad1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 25F));
+			tableLayoutPanel_Numpad1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+			tableLayoutPanel_Numpad1.Size = new System.Drawing.Size(392, 364);
+			tableLayoutPanel_Numpad1.TabIndex = 32;
+			// 
+			// ButtonAX
+			// 
+			ButtonAX.BackColor = System.Drawing.Color.Gold;
+			ButtonAX.Cursor = System.Windows.Forms.Cursors.Hand;
+			ButtonAX.DialogResult = System.Windows.Forms.DialogResult.None;
+			ButtonAX.Dock = System.Windows.Forms.DockStyle.Fill;
+			ButtonAX.Font = new System.Drawing.Font("Century Gothic", 15.75F, System.Drawing.FontStyle.Bold);
+			ButtonAX.ForeColor = System.Drawing.Color.Black;
+			ButtonAX.HoverBackColor = System.Drawing.Color.Gold;
+			ButtonAX.HoverForeColor = System.Drawing.Color.Gold;
+			ButtonAX.InterpolationType = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+			ButtonAX.Location = new System.Drawing.Point(82, 5);
+			ButtonAX.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+			ButtonAX.MinimumSize = new System.Drawing.Size(75, 75);
+			ButtonAX.Name = "ButtonAX";
+			ButtonAX.NormalBackColor = System.Drawing.Color.Gold;
+			ButtonAX.PixelOffsetType = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
+			ButtonAX.PressedBackColor = System.Drawing.Color.Gold;
+			ButtonAX.PressedForeColor = System.Drawing.Color.White;
+			ButtonAX.Radius = 1;
+			ButtonAX.Size = new System.Drawing.Size(75, 76);
+			ButtonAX.SmoothingType = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+			ButtonAX.TabIndex = 29;
+			ButtonAX.Text = "X";
+			ButtonAX.Click += new System.EventHandler(ButtonAX_Click);
+			// 
+			// ButtonA10
+			// 
+			ButtonA10.BackColor = System.Drawing.Color.Gold;
+			ButtonA10.Cursor = System.Windows.Forms.Cursors.Hand;
+			ButtonA10.DialogResult = System.Windows.Forms.DialogResult.None;
+			ButtonA10.Dock = System.Windows.Forms.DockStyle.Fill;
+			ButtonA10.Font = new System.Drawing.Font("Century Gothic", 15.75F, System.Drawing.FontStyle.Bold);
+			ButtonA10.ForeColor = System.Drawing.Color.Black;
+			ButtonA10.HoverBackColor = System.Drawing.Color.FromArgb(255, 235, 80);
+			ButtonA10.HoverForeColor = System.Drawing.Color.FromArgb(255, 235, 80);
+			ButtonA10.InterpolationType = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+			ButtonA10.Location = new System.Drawing.Point(160, 5);
+			ButtonA10.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+			ButtonA10.MinimumSize = new System.Drawing.Size(75, 75);
+			ButtonA10.Name = "ButtonA10";
+			ButtonA10.NormalBackColor = System.Drawing.Color.FromArgb(255, 215, 0);
+			ButtonA10.PixelOffsetType = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
+			ButtonA10.PressedBackColor = System.Drawing.Color.FromArgb(190, 155, 0);
+			ButtonA10.PressedForeColor = System.Drawing.Color.FromArgb(190, 155, 0);
+			ButtonA10.Radius = 1;
+			ButtonA10.Size = new System.Drawing.Size(75, 76);
+			ButtonA10.SmoothingType = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+			ButtonA10.TabIndex = 29;
+			ButtonA10.Text = "10";
+			ButtonA10.Click += new System.EventHandler(ButtonA10_Click);
+			// 
+			// ButtonA9
+			// 
+			ButtonA9.BackColor = System.Drawing.Color.Gold;
+			ButtonA9.Cursor = System.Windows.Forms.Cursors.Hand;
+			ButtonA9.DialogResult = System.Windows.Forms.DialogResult.None;
+			ButtonA9.Dock = System.Windows.Forms.DockStyle.Fill;
+			ButtonA9.Font = new System.Drawing.Font("Century Gothic", 15.75F, System.Drawing.FontStyle.Bold);
+			ButtonA9.ForeColor = System.Drawing.Color.Black;
+			ButtonA9.HoverBackColor = System.Drawing.Color.FromArgb(255, 235, 80);
+			ButtonA9.HoverForeColor = System.Drawing.Color.FromArgb(255, 235, 80);
+			ButtonA9.InterpolationType = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+			ButtonA9.Location = new System.Drawing.Point(238, 5);
+			ButtonA9.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+			ButtonA9.MinimumSize = new System.Drawing.Size(75, 75);
+			ButtonA9.Name = "ButtonA9";
+			ButtonA9.NormalBackColor = System.Drawing.Color.Gold;
+			ButtonA9.PixelOffsetType = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
+			ButtonA9.PressedBackColor = System.Drawing.Color.FromArgb(190, 155, 0);
+			ButtonA9.PressedForeColor = System.Drawing.Color.FromArgb(190, 155, 0);
+			ButtonA9.Radius = 1;
+			ButtonA9.Size = new System.Drawing.Size(75, 76);
+			ButtonA9.SmoothingType = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+			ButtonA9.TabIndex = 29;
+			ButtonA9.Text = "9";
+			ButtonA9.Click += new System.EventHandler(ButtonA9_Click);
+			// 
+			// ButtonA8
+			// 
+			ButtonA8.BackColor = System.Drawing.Color.Red;
+			ButtonA8.Cursor = System.Windows.Forms.Cursors.Hand;
+			ButtonA8.DialogResult = System.Windows.Forms.DialogResult.None;
+			ButtonA8.Dock = System.Windows.Forms.DockStyle.Fill;
+			ButtonA8.Font = new System.Drawing.Font("Century Gothic", 15.75F, System.Drawing.FontStyle.Bold);
+			ButtonA8.ForeColor = System.Drawing.Color.White;
+			ButtonA8.HoverBackColor = System.Drawing.Color.Red;
+			ButtonA8.HoverForeColor = System.Drawing.Color.Red;
+			ButtonA8.InterpolationType = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+			ButtonA8.Location = new System.Drawing.Point(82, 91);
+			ButtonA8.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+			ButtonA8.MinimumSize = new System.Drawing.Size(75, 75);
+			ButtonA8.Name = "ButtonA8";
+			ButtonA8.NormalBackColor = System.Drawing.Color.Red;
+			ButtonA8.PixelOffsetType = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
+			ButtonA8.PressedBackColor = System.Drawing.Color.Red;
+			ButtonA8.PressedForeColor = System.Drawing.Color.White;
+			ButtonA8.Radius = 1;
+			ButtonA8.Size = new System.Drawing.Size(75, 76);
+			ButtonA8.SmoothingType = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+			ButtonA8.TabIndex = 29;
+			ButtonA8.Text = "8";
+			ButtonA8.Click += new System.EventHandler(ButtonA8_Click);
+			// 
+			// ButtonA7
+			// 
+			ButtonA7.BackColor = System.Drawing.Color.Red;
+			ButtonA7.Cursor = System.Windows.Forms.Cursors.Hand;
+			ButtonA7.DialogResult = System.Windows.Forms.DialogResult.None;
+			ButtonA7.Dock = System.Windows.Forms.DockStyle.Fill;
+			ButtonA7.Font = new System.Drawing.Font("Century Gothic", 15.75F, System.Drawing.FontStyle.Bold);
+			ButtonA7.ForeColor = System.Drawing.Color.White;
+			ButtonA7.HoverBackColor = System.Drawing.Color.Red;
+			ButtonA7.HoverForeColor = System.Drawing.Color.Red;
+			ButtonA7.InterpolationType = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+			ButtonA7.Location = new System.Drawing.Point(160, 91);
+			ButtonA7.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+			ButtonA7.MinimumSize = new System.Drawing.Size(75, 75);
+			ButtonA7.Name = "ButtonA7";
+			ButtonA7.NormalBackColor = System.Drawing.Color.Red;
+			ButtonA7.PixelOffsetType = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
+			ButtonA7.PressedBackColor = System.Drawing.Color.Red;
+			ButtonA7.PressedForeColor = System.Drawing.Color.White;
+			ButtonA7.Radius = 1;
+			ButtonA7.Size = new System.Drawing.Size(75, 76);
+			ButtonA7.SmoothingType = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+			ButtonA7.TabIndex = 29;
+			ButtonA7.Text = "7";
+			ButtonA7.Click += new System.EventHandler(ButtonA7_Click);
+			// 
+			// ButtonA6
+			// 
+			ButtonA6.BackColor = System.Drawing.Color.Blue;
+			ButtonA6.Cursor = System.Windows.Forms.Cursors.Hand;
+			ButtonA6.DialogResult = System.Windows.Forms.DialogResult.None;
+			ButtonA6.Dock = System.Windows.Forms.DockStyle.Fill;
+			ButtonA6.Font = new System.Drawing.Font("Century Gothic", 15.75F, System.Drawing.FontStyle.Bold);
+			ButtonA6.ForeColor = System.Drawing.Color.White;
+			ButtonA6.HoverBackColor = System.Drawing.Color.Blue;
+			ButtonA6.HoverForeColor = System.Drawing.Color.Blue;
+			ButtonA6.InterpolationType = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+			ButtonA6.Location = new System.Drawing.Point(238, 91);
+			ButtonA6.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+			ButtonA6.MinimumSize = new System.Drawing.Size(75, 75);
+			ButtonA6.Name = "ButtonA6";
+			ButtonA6.NormalBackColor = System.Drawing.Color.Blue;
+			ButtonA6.PixelOffsetType = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
+			ButtonA6.PressedBackColor = System.Drawing.Color.Blue;
+			ButtonA6.PressedForeColor = System.Drawing.Color.White;
+			ButtonA6.Radius = 1;
+			ButtonA6.Size = new System.Drawing.Size(75, 76);
+			ButtonA6.SmoothingType = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+			ButtonA6.TabIndex = 29;
+			ButtonA6.Text = "6";
+			ButtonA6.Click += new System.EventHandler(ButtonA6_Click);
+			// 
+			// ButtonA5
+			// 
+			ButtonA5.BackColor = System.Drawing.Color.Blue;
+			ButtonA5.Cursor = System.Windows.Forms.Cursors.Hand;
+			ButtonA5.DialogResult = System.Windows.Forms.DialogResult.None;
+			ButtonA5.Dock = System.Windows.Forms.DockStyle.Fill;
+			ButtonA5.Font = new System.Drawing.Font("Century Gothic", 15.75F, System.Drawing.FontStyle.Bold);
+			ButtonA5.ForeColor = System.Drawing.Color.White;
+			ButtonA5.HoverBackColor = System.Drawing.Color.Blue;
+			ButtonA5.HoverForeColor = System.Drawing.Color.Blue;
+			ButtonA5.InterpolationType = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+			ButtonA5.Location = new System.Drawing.Point(82, 177);
+			ButtonA5.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+			ButtonA5.MinimumSize = new System.Drawing.Size(75, 75);
+			ButtonA5.Name = "ButtonA5";
+			ButtonA5.NormalBackColor = System.Drawing.Color.Blue;
+			ButtonA5.PixelOffsetType = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
+			ButtonA5.PressedBackColor = System.Drawing.Color.Blue;
+			ButtonA5.PressedForeColor = System.Drawing.Color.White;
+			ButtonA5.Radius = 1;
+			ButtonA5.Size = new System.Drawing.Size(75, 76);
+			ButtonA5.SmoothingType = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+			ButtonA5.TabIndex = 29;
+			ButtonA5.Text = "5";
+			ButtonA5.Click += new System.EventHandler(ButtonA5_Click);
+			// 
+			// ButtonA4
+			// 
+			ButtonA4.BackColor = System.Drawing.Color.Black;
+			ButtonA4.Cursor = System.Windows.Forms.Cursors.Hand;
+			ButtonA4.DialogResult = System.Windows.Forms.DialogResult.None;
+			ButtonA4.Dock = System.Windows.Forms.DockStyle.Fill;
+			ButtonA4.Font = new System.Drawing.Font("Century Gothic", 15.75F, System.Drawing.FontStyle.Bold);
+			ButtonA4.ForeColor = System.Drawing.Color.White;
+			ButtonA4.HoverBackColor = System.Drawing.Color.Black;
+			ButtonA4.HoverForeColor = System.Drawing.Color.Black;
+			ButtonA4.InterpolationType = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+			ButtonA4.Location = new System.Drawing.Point(160, 177);
+			ButtonA4.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+			ButtonA4.MinimumSize = new System.Drawing.Size(75, 75);
+			ButtonA4.Name = "ButtonA4";
+			ButtonA4.NormalBackColor = System.Drawing.Color.Black;
+			ButtonA4.PixelOffsetType = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
+			ButtonA4.PressedBackColor = System.Drawing.Color.Black;
+			ButtonA4.PressedForeColor = System.Drawing.Color.White;
+			ButtonA4.Radius = 1;
+			ButtonA4.Size = new System.Drawing.Size(75, 76);
+			ButtonA4.SmoothingType = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+			ButtonA4.TabIndex = 29;
+			ButtonA4.Text = "4";
+			ButtonA4.Click += new System.EventHandler(ButtonA4_Click);
+			// 
+			// ButtonA3
+			// 
+			ButtonA3.BackColor = System.Drawing.Color.Black;
+			ButtonA3.Cursor = System.Windows.Forms.Cursors.Hand;
+			ButtonA3.DialogResult = System.Windows.Forms.DialogResult.None;
+			ButtonA3.Dock = System.Windows.Forms.DockStyle.Fill;
+			ButtonA3.Font = new System.Drawing.Font("Century Gothic", 15.75F, System.Drawing.FontStyle.Bold);
+			ButtonA3.ForeColor = System.Drawing.Color.White;
+			ButtonA3.HoverBackColor = System.Drawing.Color.Black;
+			ButtonA3.HoverForeColor = System.Drawing.Color.Black;
+			ButtonA3.InterpolationType = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+			ButtonA3.Location = new System.Drawing.Point(238, 177);
+			ButtonA3.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+			ButtonA3.MinimumSize = new System.Drawing.Size(75, 75);
+			ButtonA3.Name = "ButtonA3";
+			ButtonA3.NormalBackColor = System.Drawing.Color.Black;
+			ButtonA3.PixelOffsetType = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
+			ButtonA3.PressedBackColor = System.Drawing.Color.Black;
+			ButtonA3.PressedForeColor = System.Drawing.Color.White;
+			ButtonA3.Radius = 1;
+			ButtonA3.Size = new System.Drawing.Size(75, 76);
+			ButtonA3.SmoothingType = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+			ButtonA3.TabIndex = 29;
+			ButtonA3.Text = "3";
+			ButtonA3.Click += new System.EventHandler(ButtonA3_Click);
+			// 
+			// ButtonA2
+			// 
+			ButtonA2.BackColor = System.Drawing.Color.FromArgb(64, 69, 76);
+			ButtonA2.Cursor = System.Windows.Forms.Cursors.Hand;
+			ButtonA2.DialogResult = System.Windows.Forms.DialogResult.None;
+			ButtonA2.Dock = System.Windows.Forms.DockStyle.Fill;
+			ButtonA2.Font = new System.Drawing.Font("Century Gothic", 15.75F, System.Drawing.FontStyle.Bold);
+			ButtonA2.ForeColor = System.Drawing.Color.White;
+			ButtonA2.HoverBackColor = System.Drawing.Color.Silver;
+			ButtonA2.HoverForeColor = System.Drawing.Color.Black;
+			ButtonA2.InterpolationType = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+			ButtonA2.Location = new System.Drawing.Point(82, 263);
+			ButtonA2.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+			ButtonA2.MinimumSize = new System.Drawing.Size(75, 75);
+			ButtonA2.Name = "ButtonA2";
+			ButtonA2.NormalBackColor = System.Drawing.Color.Silver;
+			ButtonA2.PixelOffsetType = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
+			ButtonA2.PressedBackColor = System.Drawing.Color.Silver;
+			ButtonA2.PressedForeColor = System.Drawing.Color.Black;
+			ButtonA2.Radius = 1;
+			ButtonA2.Size = new System.Drawing.Size(75, 76);
+			ButtonA2.SmoothingType = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+			ButtonA2.TabIndex = 29;
+			ButtonA2.Text = "2";
+			ButtonA2.Click += new System.EventHandler(ButtonA2_Click);
+			// 
+			// ButtonA1
+			// 
+			ButtonA1.BackColor = System.Drawing.Color.FromArgb(64, 69, 76);
+			ButtonA1.Cursor = System.Windows.Forms.Cursors.Hand;
+			ButtonA1.DialogResult = System.Windows.Forms.DialogResult.None;
+			ButtonA1.Dock = System.Windows.Forms.DockStyle.Fill;
+			ButtonA1.Font = new System.Drawing.Font("Century Gothic", 15.75F, System.Drawing.FontStyle.Bold);
+			ButtonA1.ForeColor = System.Drawing.Color.White;
+			ButtonA1.HoverBackColor = System.Drawing.Color.Silver;
+			ButtonA1.HoverForeColor = System.Drawing.Color.Black;
+			ButtonA1.InterpolationType = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+			ButtonA1.Location = new System.Drawing.Point(160, 263);
+			ButtonA1.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+			ButtonA1.MinimumSize = new System.Drawing.Size(75, 75);
+			ButtonA1.Name = "ButtonA1";
+			ButtonA1.NormalBackColor = System.Drawing.Color.Silver;
+			ButtonA1.PixelOffsetType = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
+			ButtonA1.PressedBackColor = System.Drawing.Color.Silver;
+			ButtonA1.PressedForeColor = System.Drawing.Color.Black;
+			ButtonA1.Radius = 1;
+			ButtonA1.Size = new System.Drawing.Size(75, 76);
+			ButtonA1.SmoothingType = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+			ButtonA1.TabIndex = 29;
+			ButtonA1.Text = "1";
+			ButtonA1.Click += new System.EventHandler(ButtonA1_Click);
+			// 
+			// ButtonAM
+			// 
+			ButtonAM.BackColor = System.Drawing.Color.FromArgb(64, 69, 76);
+			ButtonAM.Cursor = System.Windows.Forms.Cursors.Hand;
+			ButtonAM.DialogResult = System.Windows.Forms.DialogResult.None;
+			ButtonAM.Dock = System.Windows.Forms.DockStyle.Fill;
+			ButtonAM.Font = new System.Drawing.Font("Century Gothic", 15.75F, System.Drawing.FontStyle.Bold);
+			ButtonAM.ForeColor = System.Drawing.Color.White;
+			ButtonAM.HoverBackColor = System.Drawing.Color.Silver;
+			ButtonAM.HoverForeColor = System.Drawing.Color.Black;
+			ButtonAM.InterpolationType = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+			ButtonAM.Location = new System.Drawing.Point(238, 263);
+			ButtonAM.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
+			ButtonAM.MinimumSize = new System.Drawing.Size(75, 75);
+			ButtonAM.Name = "ButtonAM";
+			ButtonAM.NormalBackColor = System.Drawing.Color.Silver;
+			ButtonAM.PixelOffsetType = System.Drawing.Drawing2D.PixelOffsetMode.HighQuality;
+			ButtonAM.PressedBackColor = System.Drawing.Color.Silver;
+			ButtonAM.PressedForeColor = System.Drawing.Color.Black;
+			ButtonAM.Radius = 1;
+			ButtonAM.Size = new System.Drawing.Size(75, 76);
+			ButtonAM.SmoothingType = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+			ButtonAM.TabIndex = 29;
+			ButtonAM.Text = "M";
+			ButtonAM.Click += new System.EventHandler(ButtonAM_Click);
+			// 
+			// tableLayoutPanel_CurrentScore1
+			// 
+			tableLayoutPanel_CurrentScore1.ColumnCount = 4;
+			tableLayoutPanel_CurrentScore1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
+			tableLayoutPanel_CurrentScore1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
+			tableLayoutPanel_CurrentScore1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
+			tableLayoutPanel_CurrentScore1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
+			tableLayoutPanel_CurrentScore1.Controls.Add(txtArrowA1, 0, 0);
+			tableLayoutPanel_CurrentScore1.Controls.Add(txtArrowA2, 1, 0);
+			tableLayoutPanel_CurrentScore1.Controls.Add(txtArrowA3, 2, 0);
+			tableLayoutPanel_CurrentScore1.Controls.Add(txtArrowA4, 3, 0);
+			tableLayoutPanel_CurrentScore1.Controls.Add(label1, 0, 1);
+			tableLayoutPanel_CurrentScore1.Controls.Add(labelEndScoreA, 2, 1);
+			tableLayoutPanel_CurrentScore1.Dock = System.Windows.Forms.DockStyle.Top;
+			tableLayoutPanel_CurrentScore1.Location = new System.Drawing.Point(4, 339);
+			tableLayoutPanel_CurrentScore1.Name = "tableLayoutPanel_CurrentScore1";
+			tableLayoutPanel_CurrentScore1.RowCount = 2;
+			tableLayoutPanel_CurrentScore1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
+			tableLayoutPanel_CurrentScore1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
+			tableLayoutPanel_CurrentScore1.Size = new System.Drawing.Size(392, 150);
+			tableLayoutPanel_CurrentScore1.TabIndex = 32;
+			// 
+			// txtArrowA1
+			// 
+			txtArrowA1.BackColor = System.Drawing.Color.FromArgb(40, 44, 52);
+			txtArrowA1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			txtArrowA1.Dock = System.Windows.Forms.DockStyle.Fill;
+			txtArrowA1.Font = new System.Drawing.Font("Century Gothic", 25F);
+			txtArrowA1.ForeColor = System.Drawing.Color.White;
+			txtArrowA1.Location = new System.Drawing.Point(3, 3);
+			txtArrowA1.Name = "txtArrowA1";
+			txtArrowA1.Size = new System.Drawing.Size(92, 69);
+			txtArrowA1.TabIndex = 1;
+			txtArrowA1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			txtArrowA1.TextChanged += new System.EventHandler(bunifuMetroTextbox1_OnValueChanged);
+			txtArrowA1.Enter += new System.EventHandler(bunifuMetroTextbox1_Enter);
+			txtArrowA1.Leave += new System.EventHandler(bunifuMetroTextboxA_Leave);
+			// 
+			// txtArrowA2
+			// 
+			txtArrowA2.BackColor = System.Drawing.Color.FromArgb(40, 44, 52);
+			txtArrowA2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			txtArrowA2.Dock = System.Windows.Forms.DockStyle.Fill;
+			txtArrowA2.Font = new System.Drawing.Font("Century Gothic", 25F);
+			txtArrowA2.ForeColor = System.Drawing.Color.White;
+			txtArrowA2.Location = new System.Drawing.Point(101, 3);
+			txtArrowA2.Name = "txtArrowA2";
+			txtArrowA2.Size = new System.Drawing.Size(92, 69);
+			txtArrowA2.TabIndex = 2;
+			txtArrowA2.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			txtArrowA2.TextChanged += new System.EventHandler(bunifuMetroTextbox2_OnValueChanged);
+			InitializeComponentPart2();
+			InitializeComponentPart3();
+			InitializeComponentPart4();
+		}
+
 		private void InitializeComponentPart2()
 		{
 			txtArrowA2.Enter += new System.EventHandler(txtArrowA2_Enter);

@@ -475,7 +475,7 @@ namespace ArcheryScoringSystem
 
             VariableSETactive = 6;
             _engine.ClearEnd(6);
-            // clearShootoff true also clears the shoot-off specific state that ends 1 to 4 leave
+            // isShootOff true also clears the shoot-off specific state that ends 1 to 4 leave
             // alone.
             ClearSetRecordBoxes(Athlete1Set6, Athlete2Set6, txtEndScoreASet6, txtEndScoreBSet6,
                 txtMatchScoreASet6, txtMatchScoreBSet6, isShootOff: true);

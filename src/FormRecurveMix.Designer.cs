@@ -2359,6 +2359,7 @@ namespace ArcheryScoringSystem
             this.panelUtama.Controls.Add(this.panel_Right);
             this.panelUtama.Controls.Add(this.panel_Left);
             this.panelUtama.Controls.Add(this.panelAtas);
+            this.panelUtama.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panelUtama.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
             this.panelUtama.Location = new System.Drawing.Point(0, 0);
             this.panelUtama.Margin = new System.Windows.Forms.Padding(4, 5, 4, 5);
@@ -2408,13 +2409,13 @@ namespace ArcheryScoringSystem
             this.tlpScoreCenter.Controls.Add(this.txtArrowBSet6_2, 8, 6);
             this.tlpScoreCenter.Controls.Add(this.txtArrowBSet1_3, 9, 1);
             this.tlpScoreCenter.Controls.Add(this.txtArrowBSet6_1, 7, 6);
-            this.tlpScoreCenter.Controls.Add(this.txtArrowASet2_2, 2, 2);
+            this.tlpScoreCenter.Controls.Add(this.txtArrowASet2_2, 3, 2);
             this.tlpScoreCenter.Controls.Add(this.txtArrowASet6_2, 4, 6);
             this.tlpScoreCenter.Controls.Add(this.txtArrowASet6_1, 5, 6);
             this.tlpScoreCenter.Controls.Add(this.txtArrowBSet2_3, 9, 2);
             this.tlpScoreCenter.Controls.Add(this.txtArrowASet1_1, 2, 1);
             this.tlpScoreCenter.Controls.Add(this.txtArrowASet2_1, 2, 2);
-            this.tlpScoreCenter.Controls.Add(this.txtArrowASet3_4, 4, 3);
+            this.tlpScoreCenter.Controls.Add(this.txtArrowASet3_4, 5, 3);
             this.tlpScoreCenter.Controls.Add(this.txtArrowASet4_3, 4, 4);
             this.tlpScoreCenter.Controls.Add(this.txtArrowASet1_2, 3, 1);
             this.tlpScoreCenter.Controls.Add(this.txtArrowASet3_3, 4, 3);
@@ -2423,9 +2424,9 @@ namespace ArcheryScoringSystem
             this.tlpScoreCenter.Controls.Add(this.txtArrowBSet1_1, 7, 1);
             this.tlpScoreCenter.Controls.Add(this.txtArrowBSet1_2, 8, 1);
             this.tlpScoreCenter.Controls.Add(this.txtArrowBSet4_2, 8, 4);
-            this.tlpScoreCenter.Controls.Add(this.txtArrowASet2_3, 3, 2);
+            this.tlpScoreCenter.Controls.Add(this.txtArrowASet2_3, 4, 2);
             this.tlpScoreCenter.Controls.Add(this.txtArrowBSet4_1, 7, 4);
-            this.tlpScoreCenter.Controls.Add(this.txtArrowASet2_4, 4, 2);
+            this.tlpScoreCenter.Controls.Add(this.txtArrowASet2_4, 5, 2);
             this.tlpScoreCenter.Controls.Add(this.btnEnd4, 6, 4);
             this.tlpScoreCenter.Controls.Add(this.btnEnd3, 6, 3);
             this.tlpScoreCenter.Controls.Add(this.btnEnd2, 6, 2);
@@ -2434,7 +2435,7 @@ namespace ArcheryScoringSystem
             this.tlpScoreCenter.Controls.Add(this.txtArrowBSet2_2, 8, 2);
             this.tlpScoreCenter.Controls.Add(this.txtArrowBSet3_1, 7, 3);
             this.tlpScoreCenter.Controls.Add(this.txtArrowBSet3_2, 8, 3);
-            this.tlpScoreCenter.Controls.Add(this.txtArrowASet4_4, 4, 4);
+            this.tlpScoreCenter.Controls.Add(this.txtArrowASet4_4, 5, 4);
             this.tlpScoreCenter.Controls.Add(this.buttonWinnerAthlete1, 0, 6);
             this.tlpScoreCenter.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tlpScoreCenter.Location = new System.Drawing.Point(150, 0);

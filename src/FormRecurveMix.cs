@@ -258,8 +258,8 @@ using ArcheryScoringSystem.Timing;
 
             _ianseo = new IanseoFormBinding(IanseoFormProfile.RecurveMix, this);
 
-            // This form has no bow type selector, so the recovery binding gets a constant empty
-            // bow type and a setter that ignores the restored value.
+            // This form has no event text box, so the recovery binding gets a constant empty
+            // event text and a setter that ignores the restored value.
             _recovery = new Services.MatchRecoveryBinding(
                 IanseoFormProfile.RecurveMix, this, _engine, "FormRecurveMix",
                 getEventText: () => "", setEventText: _ => { });

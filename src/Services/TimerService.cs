@@ -23,6 +23,7 @@ namespace ArcheryScoringSystem.Services
             public Action<decimal> OnTick { get; set; }
             public Action OnComplete { get; set; }
             public TimerState State { get; set; }
+            public bool IsStopwatch { get; set; }
         }
 
         /// <summary>
@@ -143,6 +144,7 @@ namespace ArcheryScoringSystem.Services
                     OnTick = onTick,
                     OnComplete = onMaxReached,
                     State = TimerState.Running,
+                    IsStopwatch = true,
                     InternalTimer = new Timer { Interval = 100 } // Update every 0.1 seconds
                 };
 
@@ -302,9 +304,10 @@ namespace ArcheryScoringSystem.Services
                     if (timerInstance.TotalDuration == 0) return 0; // No limit
                     
                     // For countdowns, 60 s total and 15 s left gives 45 elapsed, which is 75 %. On
-                    // a limited stopwatch RemainingSeconds already holds elapsed time, so the
-                    // value here runs the wrong way.
-                    var elapsed = timerInstance.TotalDuration - timerInstance.RemainingSeconds;
+                    // a limited stopwatch RemainingSeconds already holds elapsed time.
+                    var elapsed = timerInstance.IsStopwatch
+                        ? timerInstance.RemainingSeconds
+                        : timerInstance.TotalDuration - timerInstance.RemainingSeconds;
                     return Math.Min(100, (elapsed / timerInstance.TotalDuration) * 100);
                 }
             }
