@@ -57,7 +57,7 @@ namespace ArcheryScoringSystem.Tests
         }
 
         [Fact]
-        public void Enter_a_match_by_keypads_keys_and_typing_one_for_one()
+        public void EnterAMatchByKeypadsKeysAndTypingOneForOne()
         {
             Box("txtTeamNameA").Text = "selangor";
             Box("txtAthleteNamesB").Text = "ali";
@@ -90,7 +90,7 @@ namespace ArcheryScoringSystem.Tests
         }
 
         [Fact]
-        public void End_buttons_select_their_end_and_carry_the_running_score()
+        public void EndButtonsSelectTheirEndAndCarryTheRunningScore()
         {
             TypeEnd("btnEnd1", new[] { "10", "10", "10" }, new[] { "9", "9", "9" });
             for (int end = 2; end <= 5; end++)
@@ -110,7 +110,7 @@ namespace ArcheryScoringSystem.Tests
         }
 
         [Fact]
-        public void Shoot_off_takes_one_arrow_and_the_winner_button_settles_a_tie()
+        public void ShootOffTakesOneArrowAndTheWinnerButtonSettlesATie()
         {
             for (int end = 1; end <= 5; end++)
                 TypeEnd("btnEnd" + end, new[] { "10", "9", "9" }, new[] { "9", "10", "9" });
@@ -133,7 +133,7 @@ namespace ArcheryScoringSystem.Tests
         }
 
         [Fact]
-        public void Timer_starts_pauses_and_stops_with_the_spinner_durations_and_archer_mode()
+        public void TimerStartsPausesAndStopsWithTheSpinnerDurationsAndArcherMode()
         {
             var engine = F<TimingFormBinding>("_timing").Engine;
             F<NumericUpDown>("numericUpDownRed").Value = 15;
@@ -159,7 +159,7 @@ namespace ArcheryScoringSystem.Tests
         }
 
         [Fact]
-        public void Buzzer_plays_the_sound_picked_from_the_resources()
+        public void BuzzerPlaysTheSoundPickedFromTheResources()
         {
             var sounds = F<ComboBox>("comboBoxSound");
             Assert.Contains("buzzer", sounds.Items.Cast<string>());
@@ -169,7 +169,7 @@ namespace ArcheryScoringSystem.Tests
         }
 
         [Fact]
-        public void Clear_resets_the_match_and_drops_the_recovery_file()
+        public void ClearResetsTheMatchAndDropsTheRecoveryFile()
         {
             Box("txtTeamNameA").Text = "PERAK";
             TypeEnd("btnEnd1", new[] { "10", "9", "8" }, new[] { "7" });
@@ -187,14 +187,14 @@ namespace ArcheryScoringSystem.Tests
         }
 
         [Fact]
-        public void Setting_opens_the_led_settings()
+        public void SettingOpensTheLedSettings()
         {
             Press("btnSetting");
             Assert.True(F<LedSettingForm>("_ledSettingForm").Visible);
         }
 
         [Fact]
-        public void Window_maximises_restores_and_closes_with_its_led()
+        public void WindowMaximisesRestoresAndClosesWithItsLed()
         {
             // Minimise is left out: with no window manager under Xvfb the form is never iconified.
             Size normal = _form.Size;
@@ -210,7 +210,7 @@ namespace ArcheryScoringSystem.Tests
         }
 
         [Fact]
-        public void Recovery_restores_a_closed_match_into_a_new_form()
+        public void RecoveryRestoresAClosedMatchIntoANewForm()
         {
             Box("txtTeamNameA").Text = "JOHOR";
             TypeEnd("btnEnd2", new[] { "10", "9" }, new[] { "8" });
@@ -227,7 +227,7 @@ namespace ArcheryScoringSystem.Tests
         }
 
         [Fact]
-        public void Ianseo_auto_mode_locks_manual_entry_and_writes_polled_arrows()
+        public void IanseoAutoModeLocksManualEntryAndWritesPolledArrows()
         {
             Assert.True(F<CheckBox>("checkBoxPullContingentNames").Checked);
             Press("checkBoxPullTeamNames", "checkBoxAutoMode");
@@ -276,7 +276,7 @@ namespace ArcheryScoringSystem.Tests
         private static readonly string[] Level = { "10", "9", "9", "9", "10", "9" };
 
         [Fact]
-        public void Match_score_is_the_running_total_of_the_regular_ends()
+        public void MatchScoreIsTheRunningTotalOfTheRegularEnds()
         {
             var engine = Match(new[] { "10", "9", "8", "X", "7", "M" }, new[] { "9", "9", "9", "10", "10", "10" });
 
@@ -291,13 +291,13 @@ namespace ArcheryScoringSystem.Tests
         [InlineData("M", 0)]
         [InlineData("9*", 9)]
         [InlineData("", 0)]
-        public void Arrow_values(string raw, int value)
+        public void ArrowValues(string raw, int value)
         {
             Assert.Equal(value, SetScoreEngine.ParseArrowValue(raw));
         }
 
         [Fact]
-        public void Shoot_off_decides_a_level_match_without_adding_to_the_total()
+        public void ShootOffDecidesALevelMatchWithoutAddingToTheTotal()
         {
             var engine = Match(Level, Level, Level, Level, Level);
             Assert.False(engine.IsMatchDecided);
@@ -311,7 +311,7 @@ namespace ArcheryScoringSystem.Tests
         }
 
         [Fact]
-        public void A_level_shoot_off_waits_for_the_declared_winner()
+        public void ALevelShootOffWaitsForTheDeclaredWinner()
         {
             var engine = Match(Level, Level, Level, Level, Level);
             engine.SetArrow(SetScoreEngine.ShootOffEnd, Side.A, 1, "10");

@@ -2,8 +2,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using ArcheryScoringSystem.Services;
-using ArcheryScoringSystem.Services.IanseoIntegration;
-using ArcheryScoringSystem.Services.IanseoIntegration.Dto;
 using Xunit;
 using static ArcheryScoringSystem.Tests.TestUtil;
 
@@ -13,7 +11,7 @@ namespace ArcheryScoringSystem.Tests
     /// Compound mixed team: 4 arrows an end (2 each in turn), 4 ends, 2-arrow shoot-off on a 40 s
     /// clock. Licensed, so built directly as MainForm builds it behind the licence check.
     /// </summary>
-    public class FormCompoundMixTests : CompoundFormJobs<FormCompoundMix>
+    public class FormCompoundMixTests : LicensedFormJobs<FormCompoundMix>
     {
         protected override int Arrows => 4;
         protected override int IdleSeconds => 80;
@@ -105,75 +103,6 @@ namespace ArcheryScoringSystem.Tests
             Assert.True(Field<bool>(Led, "_winnerA"));
             Assert.Equal(Color.Lime, Box("txtMatchScoreASet6").BackColor);
             Assert.Equal(Color.Green, Field<Button>(F, "buttonWinnerAthlete1").BackColor);
-        }
-
-        [Fact]
-        public void SettingOpensLedSettingsOnce()
-        {
-            Open();
-            Press("btnSetting", "btnSetting");
-            var settings = Field<LedSettingForm>(F, "_ledSettingForm");
-            Assert.True(settings.Visible);
-            Assert.Same(F, settings.Owner);
-            Assert.Single(System.Windows.Forms.Application.OpenForms.OfType<LedSettingForm>());
-        }
-
-        [Fact]
-        public void RecoveryRestoresTheMatchIntoANewForm()
-        {
-            Open();
-            Box("txtTeamNameA").Text = "TEAM A";
-            TypeEnd(1, "10", "9", Arrows);
-            Press("btnEnd2");
-            Box("txtArrowA1").Text = "X";
-            F.Close();
-
-            // Not shown: Shown would ask the recovery question in a MessageBox.
-            F = new FormCompoundMix();
-            var recovery = Field<MatchRecoveryBinding>(F, "_recovery");
-            MatchSnapshot snap = recovery.LoadCandidateForTest();
-            Assert.Equal(2, snap.ActiveSet);
-            recovery.RestoreForTest(snap);
-            Assert.Equal("TEAM A", Box("txtTeamNameA").Text);
-            Assert.Equal((10 * Arrows).ToString(), Box("txtEndScoreASet1").Text);
-            Assert.Equal("X", Box("txtArrowASet2_1").Text);
-            Assert.Equal("X", Box("txtArrowA1").Text);
-            Assert.Equal(2, ((IIanseoScoringForm)F).ActiveSet);
-        }
-
-        [Fact]
-        public void IanseoAutoSyncLocksTheFormAndFillsIt()
-        {
-            Open();
-            Press("checkBoxAutoMode");
-            Assert.True(Box("txtArrowA1").ReadOnly);
-            Assert.False(Field<Control>(F, "ButtonAX").Enabled);
-            Assert.True(Box("txtTeamNameA").ReadOnly);
-            Press("checkBoxPullTeamNames");
-            Assert.False(Box("txtTeamNameA").ReadOnly);
-            Press("checkBoxPullTeamNames");
-
-            MatchOpponentDto Side(string team, bool first, params string[] arrows) => new MatchOpponentDto
-            {
-                TeamName = team,
-                Ends = new System.Collections.Generic.List<MatchEndDto> { new MatchEndDto { EndNum = "1", ShootFirst = first, Arrows = arrows.ToList() } }
-            };
-            Field<IanseoFormBinding>(F, "_ianseo").ApplyScore(new MatchSummaryDto
-            {
-                MatchRunningEnd = "1",
-                LeftOpponent = Side("KOREA", true, "X", "9"),
-                RightOpponent = Side("JAPAN", false, "8", "M")
-            });
-            Assert.Equal("KOREA", Box("txtTeamNameA").Text);
-            Assert.Equal(1, ((IIanseoScoringForm)F).ActiveSet);
-            Assert.Equal("X", Box("txtArrowASet1_1").Text);
-            Assert.Equal("19", Box("txtEndScoreASet1").Text);
-            Assert.Equal("8", Box("txtEndScoreBSet1").Text);
-            Assert.Equal(Color.Lime, Field<Button>(F, "btnShootFirstA").BackColor);
-
-            Press("checkBoxAutoMode");
-            Assert.False(Box("txtArrowA1").ReadOnly);
-            Assert.True(Field<Control>(F, "ButtonAX").Enabled);
         }
     }
 }

@@ -12,7 +12,7 @@ namespace ArcheryScoringSystem.Tests
     /// Recurve mixed team, built as the main window builds it behind the licence check: 4 arrows
     /// a set (2 each in turn), 4 sets for set points, 2-arrow shoot-off on a 40 s clock.
     /// </summary>
-    public class FormRecurveMixTests : RecurveFormJobs<FormRecurveMix>
+    public class FormRecurveMixTests : LicensedFormJobs<FormRecurveMix>
     {
         protected override int Arrows => 4;
         protected override int IdleSeconds => 80;

@@ -11,11 +11,11 @@ using static ArcheryScoringSystem.Tests.TestUtil;
 namespace ArcheryScoringSystem.Tests
 {
     /// <summary>
-    /// Jobs the recurve team and mix forms share with the compound forms (timer, Clear, window
-    /// buttons come from <see cref="CompoundFormJobs{T}"/>), plus LED settings, recovery and
-    /// Ianseo sync, which each recurve form's class runs on its own form.
+    /// LED settings, recovery and Ianseo sync on each form that sits behind the licence check
+    /// (timer, Clear and window buttons come from <see cref="CompoundFormJobs{T}"/>); the compound
+    /// team form's are in LedAndRecoveryTests and IanseoTests.
     /// </summary>
-    public abstract class RecurveFormJobs<T> : CompoundFormJobs<T> where T : Form, new()
+    public abstract class LicensedFormJobs<T> : CompoundFormJobs<T> where T : Form, new()
     {
         [Fact]
         public void SettingOpensLedSettingsOnce()
@@ -46,7 +46,6 @@ namespace ArcheryScoringSystem.Tests
             recovery.RestoreForTest(snap);
             Assert.Equal("TEAM A", Box("txtTeamNameA").Text);
             Assert.Equal((10 * Arrows).ToString(), Box("txtEndScoreASet1").Text);
-            Assert.Equal("2", Box("txtMatchScoreASet1").Text);
             Assert.Equal("X", Box("txtArrowASet2_1").Text);
             Assert.Equal("X", Box("txtArrowA1").Text);
             Assert.Equal(2, ((IIanseoScoringForm)F).ActiveSet);
@@ -92,7 +91,7 @@ namespace ArcheryScoringSystem.Tests
     /// Recurve team, built as the main window builds it behind the licence check: 6 arrows a set
     /// (3 each in turn), 4 sets for set points, 3-arrow shoot-off on a 60 s clock.
     /// </summary>
-    public class FormRecurveTeamTests : RecurveFormJobs<FormRecurveTeam>
+    public class FormRecurveTeamTests : LicensedFormJobs<FormRecurveTeam>
     {
         protected override int Arrows => 6;
         protected override int IdleSeconds => 120;
