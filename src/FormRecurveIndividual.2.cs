@@ -246,18 +246,6 @@ namespace ArcheryScoringSystem
 
         private void bunifuMetroTextboxB_Leave(object sender, EventArgs e) => ((TextBox)sender).BackColor = Color.FromArgb(40, 44, 52);
 
-        private void panelUtama_Paint(object sender, PaintEventArgs e) { }
-        private void label9_Click(object sender, EventArgs e) { }
-        private void label12_Click(object sender, EventArgs e) { }
-        private void labelSecArcherAthlete1_Click(object sender, EventArgs e) { }
-        private void labelSecArcherAthlete2_Click(object sender, EventArgs e) { }
-        private void lblAthleteName_Click(object sender, EventArgs e) { }
-        private void txtArrowASet1_3_TextChanged(object sender, EventArgs e) { }
-        private void txtArrowASet2_3_TextChanged(object sender, EventArgs e) { }
-        private void txtArrowASet3_3_TextChanged(object sender, EventArgs e) { }
-        private void txtArrowASet4_3_TextChanged(object sender, EventArgs e) { }
-        private void txtArrowASet5_3_TextChanged(object sender, EventArgs e) { }
-
         /// <summary>
         /// Every set button follows the same sequence. Reload the timer lengths, clear the entry
         /// boxes while no set is active, then select the set and wipe its stored arrows. If

@@ -237,7 +237,6 @@ namespace ArcheryScoringSystem
             this.panelUtama.Name = "panelUtama";
             this.panelUtama.Size = new System.Drawing.Size(1892, 926);
             this.panelUtama.TabIndex = 2;
-            this.panelUtama.Paint += new System.Windows.Forms.PaintEventHandler(this.panelUtama_Paint);
 
             // panel_Scoring
             this.panel_Scoring.Controls.Add(this.tlpScoreCenter);
@@ -347,7 +346,6 @@ namespace ArcheryScoringSystem
             this.txtArrowASet1_3.Size = new System.Drawing.Size(111, 53);
             this.txtArrowASet1_3.TabIndex = 9;
             this.txtArrowASet1_3.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtArrowASet1_3.TextChanged += new System.EventHandler(this.txtArrowASet1_3_TextChanged);
 
             // btnEnd1
             this.btnEnd1.BackColor = System.Drawing.Color.Gray;
@@ -430,7 +428,6 @@ namespace ArcheryScoringSystem
             this.txtArrowASet2_3.Size = new System.Drawing.Size(111, 53);
             this.txtArrowASet2_3.TabIndex = 9;
             this.txtArrowASet2_3.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtArrowASet2_3.TextChanged += new System.EventHandler(this.txtArrowASet2_3_TextChanged);
 
             // btnEnd2
             this.btnEnd2.BackColor = System.Drawing.Color.Gray;
@@ -513,7 +510,6 @@ namespace ArcheryScoringSystem
             this.txtArrowASet3_3.Size = new System.Drawing.Size(111, 53);
             this.txtArrowASet3_3.TabIndex = 9;
             this.txtArrowASet3_3.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtArrowASet3_3.TextChanged += new System.EventHandler(this.txtArrowASet3_3_TextChanged);
 
             // btnEnd3
             this.btnEnd3.BackColor = System.Drawing.Color.Gray;
@@ -596,7 +592,6 @@ namespace ArcheryScoringSystem
             this.txtArrowASet4_3.Size = new System.Drawing.Size(111, 53);
             this.txtArrowASet4_3.TabIndex = 9;
             this.txtArrowASet4_3.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtArrowASet4_3.TextChanged += new System.EventHandler(this.txtArrowASet4_3_TextChanged);
 
             // btnEnd4
             this.btnEnd4.BackColor = System.Drawing.Color.Gray;
@@ -679,7 +674,6 @@ namespace ArcheryScoringSystem
             this.txtArrowASet5_3.Size = new System.Drawing.Size(111, 53);
             this.txtArrowASet5_3.TabIndex = 9;
             this.txtArrowASet5_3.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtArrowASet5_3.TextChanged += new System.EventHandler(this.txtArrowASet5_3_TextChanged);
 
             // btnEnd5
             this.btnEnd5.BackColor = System.Drawing.Color.Gray;
@@ -1234,7 +1228,6 @@ namespace ArcheryScoringSystem
             this.labelSecArcherAthlete1.TabIndex = 14;
             this.labelSecArcherAthlete1.Text = "000";
             this.labelSecArcherAthlete1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.labelSecArcherAthlete1.Click += new System.EventHandler(this.labelSecArcherAthlete1_Click);
 
             // textBoxFocusSink
             this.textBoxFocusSink.Cursor = System.Windows.Forms.Cursors.IBeam;
@@ -1305,7 +1298,6 @@ namespace ArcheryScoringSystem
             this.labelSecArcherAthlete2.TabIndex = 14;
             this.labelSecArcherAthlete2.Text = "000";
             this.labelSecArcherAthlete2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.labelSecArcherAthlete2.Click += new System.EventHandler(this.labelSecArcherAthlete2_Click);
 
             // buttonStartAthlete2
             this.buttonStartAthlete2.BackColor = System.Drawing.Color.Transparent;
@@ -1474,7 +1466,6 @@ namespace ArcheryScoringSystem
             this.label9.Size = new System.Drawing.Size(39, 20);
             this.label9.TabIndex = 6;
             this.label9.Text = "sec";
-            this.label9.Click += new System.EventHandler(this.label9_Click);
 
             // label10
             this.label10.AutoSize = true;
@@ -1527,7 +1518,6 @@ namespace ArcheryScoringSystem
             this.label12.Size = new System.Drawing.Size(85, 20);
             this.label12.TabIndex = 1;
             this.label12.Text = "Set time:";
-            this.label12.Click += new System.EventHandler(this.label12_Click);
 
             // panel_Right
             this.panel_Right.Controls.Add(this.groupBox2);
@@ -2676,7 +2666,6 @@ namespace ArcheryScoringSystem
             this.labelFlag1.TabIndex = 5;
             this.labelFlag1.Text = "Flag";
             this.labelFlag1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.labelFlag1.Click += new System.EventHandler(this.lblAthleteName_Click);
 
             // cmbxContingentAthlete1
             this.cmbxContingentAthlete1.Dock = System.Windows.Forms.DockStyle.Fill;

@@ -156,9 +156,9 @@ namespace ArcheryScoringSystem.Scoring
         {
             if (string.IsNullOrEmpty(raw)) return 0;
             // Trailing '*' marks are stripped before matching, so "X*" gives 10 and "9**" gives 9.
-            // Lowercase "x" or "m", and any other text, fall through to TryParse, which leaves v
-            // at 0 on failure.
-            var trimmed = raw.TrimEnd('*');
+            // Lowercase "x" and "m" read as "X" and "M"; any other text falls through to TryParse,
+            // which leaves v at 0 on failure.
+            var trimmed = raw.TrimEnd('*').ToUpperInvariant();
             if (trimmed == "X") return 10;
             if (trimmed == "M") return 0;
             int v;

@@ -10,19 +10,17 @@ namespace ArcheryScoringSystem.Services
     /// <summary>
     /// Plays the buzzer picked in a scoring form's sound box (an entry of ResourceSound) through
     /// System.Media.SoundPlayer, which is winmm's PlaySound on Windows and exists under Mono too.
-    /// SoundPlayer.Play returns at once, so the timer tick that starts a buzzer never waits for
-    /// it; the repeats of a double or triple buzzer are spaced by awaited delays, which hold no
-    /// thread.
+    /// Each blast plays on a pool thread, so the timer tick that starts a buzzer never waits for
+    /// it; a sound's blasts take turns, because Mono's player shares one device per player and
+    /// crashes when two plays of it overlap. The repeats of a double or triple buzzer are spaced
+    /// by awaited delays, which hold no thread.
     /// </summary>
     public class SoundServiceWinMM
     {
         /// <summary>Silence between the blasts of a double or triple buzzer.</summary>
         private const int GapMs = 150;
 
-        /// <summary>
-        /// One player per sound, kept for the life of the service: Windows plays from the player's
-        /// buffer after Play has returned.
-        /// </summary>
+        /// <summary>One player per sound, kept for the life of the service, so each WAV is read once.</summary>
         private readonly Dictionary<string, Sound> _sounds = new Dictionary<string, Sound>();
         private string _soundName;
 
@@ -54,7 +52,15 @@ namespace ArcheryScoringSystem.Services
         /// <summary>Returns at once. A sound that cannot be read throws here, for the caller's message.</summary>
         public void PlayOnce()
         {
-            Current().Player.Play();
+            Play(Current());
+        }
+
+        private static void Play(Sound sound)
+        {
+            Task.Run(() =>
+            {
+                lock (sound) sound.Player.PlaySync();
+            });
         }
 
         public Task PlayTwiceAsync() => PlayTimesAsync(2);
@@ -70,7 +76,7 @@ namespace ArcheryScoringSystem.Services
                 for (int i = 0; i < times; i++)
                 {
                     if (i > 0) await Task.Delay(sound.LengthMs + GapMs).ConfigureAwait(false);
-                    sound.Player.Play();
+                    Play(sound);
                 }
             }
             catch (Exception ex)

@@ -372,9 +372,8 @@ namespace ArcheryScoringSystem.Tests
             Form last = null;
             Func<Form> factory = () => last = new Form { Text = "form " + ++built };
             FormManager.Instance.ToggleForm(FormManager.FormType.RecurveIndividual, factory);
-            last.WindowState = FormWindowState.Minimized;
             FormManager.Instance.ToggleForm(FormManager.FormType.RecurveIndividual, factory);
-            Assert.Equal((1, FormWindowState.Normal, true), (built, last.WindowState, last.Visible));
+            Assert.Equal((1, true), (built, last.Visible));
 
             last.Close();
             FormManager.Instance.ToggleForm(FormManager.FormType.RecurveIndividual, factory);

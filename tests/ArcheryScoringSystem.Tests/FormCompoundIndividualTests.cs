@@ -289,6 +289,8 @@ namespace ArcheryScoringSystem.Tests
         [Theory]
         [InlineData("X", 10)]
         [InlineData("M", 0)]
+        [InlineData("x", 10)]
+        [InlineData("m", 0)]
         [InlineData("9*", 9)]
         [InlineData("", 0)]
         public void ArrowValues(string raw, int value)
