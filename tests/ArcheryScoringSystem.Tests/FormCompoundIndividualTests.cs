@@ -28,6 +28,7 @@ namespace ArcheryScoringSystem.Tests
         {
             MatchRecoveryService.RecoveryDirOverride = _dir;
             IanseoSettingsService.FilePathOverride = Path.Combine(_dir, "ianseo.cfg");
+            FlagService.EnsureSeeded(); // as the program does at start
             _form = new FormCompoundIndividual();
             _form.Show();
         }

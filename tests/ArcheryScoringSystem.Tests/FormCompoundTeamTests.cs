@@ -24,7 +24,11 @@ namespace ArcheryScoringSystem.Tests
         private readonly string _recoveryDir = Path.Combine(Path.GetTempPath(), "compound-tests-" + Guid.NewGuid().ToString("N"));
         protected T F;
 
-        protected CompoundFormJobs() { MatchRecoveryService.RecoveryDirOverride = _recoveryDir; }
+        protected CompoundFormJobs()
+        {
+            MatchRecoveryService.RecoveryDirOverride = _recoveryDir;
+            FlagService.EnsureSeeded(); // as the program does at start
+        }
 
         public void Dispose()
         {

@@ -20,7 +20,6 @@ namespace ArcheryScoringSystem.Tests
         [Fact]
         public void EnterMatchByKeypadKeysAndTypingGivesSetTotalsAndSetPoints()
         {
-            FlagService.EnsureSeeded(); // as the program does at start
             Open();
             Box("txtTeamNameB").Text = "korea";
             Box("txtAthleteNamesA").Text = "ali, siti";

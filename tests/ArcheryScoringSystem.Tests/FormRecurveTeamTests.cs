@@ -99,7 +99,6 @@ namespace ArcheryScoringSystem.Tests
         [Fact]
         public void EnterMatchByKeypadKeysAndTypingGivesSetTotalsAndSetPoints()
         {
-            FlagService.EnsureSeeded(); // as the program does at start
             Open();
             Box("txtTeamNameA").Text = "malaysia";
             Box("txtAthleteNamesB").Text = "ali, abu, ah kow";

@@ -26,6 +26,7 @@ namespace ArcheryScoringSystem.Tests
             LedSettingsService.FilePathOverride = Path.Combine(_dir, "led_settings.cfg");
             MatchRecoveryService.RecoveryDirOverride = Path.Combine(_dir, "Recovery");
             PodiumSettingsService.FilePathOverride = Path.Combine(_dir, "podium.cfg");
+            FlagService.EnsureSeeded(); // as the program does at start
         }
 
         public void Dispose()
