@@ -57,13 +57,13 @@ namespace ArcheryScoringSystem
 
         private int VariableSiapaStartDuluA1orA2;
 
-        // [PHASE 2.B] All Ianseo state is owned by this binding.
+        // All Ianseo state is owned by this binding.
         private IanseoFormBinding _ianseo;
 
-        // [PHASE 3.C] Internal match recovery: offers a restore prompt when the form is shown.
+        // Internal match recovery: offers a restore prompt when the form is shown.
         private MatchRecoveryBinding _recovery;
 
-        // [PHASE 3.A] All timer/phase state lives in TimingEngine; this binding owns the timers.
+        // All timer/phase state lives in TimingEngine; this binding owns the timers.
         private readonly TimingFormBinding _timing;
 
         private const int WM_NCHITTEST = 132;
@@ -253,7 +253,7 @@ namespace ArcheryScoringSystem
 
         public FormRecurveIndividual()
         {
-            // [PHASE 3.A] Construct the timing binding before InitializeComponent: the timers are
+            // Construct the timing binding before InitializeComponent: the timers are
             // created in the binding constructor and the Designer handlers use the timing engine.
             _timing = new TimingFormBinding(this, TimingProfile.RecurveIndividual);
             // InitializeComponent wires Designer handlers that reach into _timing, so the binding
@@ -264,10 +264,10 @@ namespace ArcheryScoringSystem
             // can read the timer label text.
             _display = new DisplayService(new LedCompoundIndividual());
 
-            // [PHASE 2.B] The Ianseo binding must exist before FormMain_Load() runs.
+            // The Ianseo binding must exist before FormMain_Load() runs.
             _ianseo = new IanseoFormBinding(IanseoFormProfile.RecurveIndividual, this);
 
-            // [PHASE 3.C] Recovery binding for this form.
+            // Recovery binding for this form.
             _recovery = new MatchRecoveryBinding(IanseoFormProfile.RecurveIndividual,
             this, _engine,
             "FormRecurveIndividual",
@@ -292,7 +292,7 @@ namespace ArcheryScoringSystem
             _display?.Dispose();
         }
 
-        // [PHASE 3.C] Show the restore prompt once the form has been rendered.
+        // Show the restore prompt once the form has been rendered.
         private void FormRecovery_Shown(object sender, EventArgs e)
         {
             // Unsubscribing before the prompt makes the restore offer happen only once, even if
@@ -339,7 +339,7 @@ namespace ArcheryScoringSystem
         }
 
         /// <summary>
-        /// [PHASE 3.A] True while either archer is counting down their PREP phase.
+        /// True while either archer is counting down their PREP phase.
         /// </summary>
         private bool IsPrepCountdownRunning()
         {
@@ -351,7 +351,7 @@ namespace ArcheryScoringSystem
         }
 
         /// <summary>
-        /// [PHASE 3.A] Reads the red / green / yellow NumericUpDowns into the engine's durations.
+        /// Reads the red / green / yellow NumericUpDowns into the engine's durations.
         /// </summary>
         private void LoadTimerDurationsFromNuds()
         {
@@ -364,7 +364,7 @@ namespace ArcheryScoringSystem
         }
 
         /// <summary>
-        /// [PHASE 3.A] Idle repaint of both archer timer labels under the current NUD durations,
+        /// Idle repaint of both archer timer labels under the current NUD durations,
         /// plus the LED display.
         /// </summary>
         private void RepaintIdleTimerLabels()
@@ -381,7 +381,7 @@ namespace ArcheryScoringSystem
         }
 
         // ------------------------------------------------------------------
-        // [PHASE 3.A] ITimingScoringForm — thin Windows Forms adapters the TimingEngine drives.
+        // ITimingScoringForm — thin Windows Forms adapters the TimingEngine drives.
         // ------------------------------------------------------------------
 
         private static Color ToDrawingColor(TimingColor c)
@@ -533,7 +533,7 @@ namespace ArcheryScoringSystem
         }
 
         // ------------------------------------------------------------------
-        // [PHASE 2.B] IIanseoScoringForm — the contract IanseoFormBinding drives.
+        // IIanseoScoringForm — the contract IanseoFormBinding drives.
         // ------------------------------------------------------------------
 
         bool IIanseoScoringForm.IsUiReady => this.IsHandleCreated && !this.IsDisposed;

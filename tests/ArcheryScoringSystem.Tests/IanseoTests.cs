@@ -21,7 +21,7 @@ using static ArcheryScoringSystem.Tests.TestUtil;
 namespace ArcheryScoringSystem.Tests
 {
     /// <summary>
-    /// Issue 8: the jobs that read from an Ianseo server, run against the stand-in (stubs/IanseoServer)
+    /// The jobs that read from an Ianseo server, run against the stand-in (stubs/IanseoServer)
     /// on a free local port with a copy of its sample data; then the sync rules under them.
     /// </summary>
     public class IanseoTests : IDisposable

@@ -12,7 +12,7 @@ using Xunit;
 namespace ArcheryScoringSystem.Tests
 {
     /// <summary>
-    /// Issue 4: the LED window, LED settings, buzzer, match recovery and podium jobs, tried through
+    /// The LED window, LED settings, buzzer, match recovery and podium jobs, tried through
     /// FormCompoundTeam, and the colour, settings and recovery rules they rest on. Every file goes
     /// to a temporary folder.
     /// </summary>
