@@ -24,7 +24,7 @@ namespace ArcheryScoringSystem
         /// <summary>
         /// End 6 is the shoot-off slot throughout this form; ends 1 to 5 are the regular ends.
         /// </summary>
-        int ArcheryScoringSystem.Services.IanseoIntegration.IIanseoScoringForm.GetShootOffEndScore(Scoring.Side side) => _engine.GetEndScore(6, side);
+        int ArcheryScoringSystem.Services.IanseoIntegration.IIanseoScoringForm.GetShootOffEndScore(Scoring.Side side) => _engine.GetEndScore(Scoring.SetScoreEngine.ShootOffEnd, side);
         /// <summary>
         /// Goes through the same click handlers as the on-screen winner buttons, so a winner
         /// declared from outside takes the same path as one picked by the operator.
@@ -369,7 +369,7 @@ namespace ArcheryScoringSystem
             _timing.SetShootOffDurations(_isParaMode ? 30 : 20);
             VariableSiapaStartDuluA1orA2 = 0;
             VariableSETactive = 6; clearbunifuMetroTextboxB(); clearAheleteSetCoddingPelik();
-            _engine.ClearEnd(6);
+            _engine.ClearEnd(Scoring.SetScoreEngine.ShootOffEnd);
             // The final true marks set 6 as the shoot-off row, which has one arrow per side
             // instead of three.
             ClearSetRecordBoxes(Athlete1Set6, Athlete2Set6, txtEndScoreASet6, txtEndScoreBSet6, txtMatchScoreASet6, txtMatchScoreBSet6, true);

@@ -67,7 +67,7 @@ namespace ArcheryScoringSystem
         {
             // Engine end 6 is the shoot-off, so this reads only the shoot-off total, not the match
             // total.
-            return _engine.GetEndScore(6, side);
+            return _engine.GetEndScore(SetScoreEngine.ShootOffEnd, side);
         }
 
         void IIanseoScoringForm.DeclareShootOffWinner(Side side)
@@ -674,7 +674,7 @@ namespace ArcheryScoringSystem
             VariableSETactive = 6;
             // Cleared before StandingBelow(6, …) so the shoot-off marks are not counted in the
             // match points shown going into it.
-            _engine.ClearEnd(6);                 // shoot-off = engine end 6
+            _engine.ClearEnd(SetScoreEngine.ShootOffEnd);                 // shoot-off = engine end 6
             // The final true is passed only for the shoot-off; the regular ends pass false.
             ClearSetRecordBoxes(Athlete1Set6, Athlete2Set6, txtEndScoreASet6, txtEndScoreBSet6, txtMatchScoreASet6, txtMatchScoreBSet6, true);
 

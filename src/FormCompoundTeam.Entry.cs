@@ -736,7 +736,7 @@ namespace ArcheryScoringSystem
             clearbunifuMetroTextboxB();
             clearAheleteSetCoddingPelik();
             VariableSETactive = 6;
-            _engine.ClearEnd(6);
+            _engine.ClearEnd(SetScoreEngine.ShootOffEnd);
 
             ClearSetRecordBoxes(
                 Athlete1Set6,  Athlete2Set6,
@@ -878,7 +878,7 @@ namespace ArcheryScoringSystem
         /// The shoot-off is always end 6 in the engine.
         /// </summary>
         int IIanseoScoringForm.GetShootOffEndScore(Side side)
-            => _engine.GetEndScore(6, side);
+            => _engine.GetEndScore(SetScoreEngine.ShootOffEnd, side);
 
         /// <summary>
         /// This runs the same handler as a click, so the winner shown on the form and on the

@@ -302,7 +302,7 @@ namespace ArcheryScoringSystem
             clearAheleteSetCoddingPelik();
 
             VariableSETactive = 6;
-            _engine.ClearEnd(6);
+            _engine.ClearEnd(SetScoreEngine.ShootOffEnd);
             ClearSetRecordBoxes(Athlete1Set6, Athlete2Set6, txtEndScoreASet6, txtEndScoreBSet6,
                 txtMatchScoreASet6, txtMatchScoreBSet6);
             btnShootOff.BackColor = Color.IndianRed; btnEnd1.BackColor = Color.Gray; btnEnd2.BackColor = Color.Gray;

@@ -687,6 +687,6 @@ namespace ArcheryScoringSystem
         /// <summary>
         /// End 6 is the shoot-off, which the engine was built to hold as a single arrow.
         /// </summary>
-        int IIanseoScoringForm.GetShootOffEndScore(Side side) => _engine.GetEndScore(6, side);
+        int IIanseoScoringForm.GetShootOffEndScore(Side side) => _engine.GetEndScore(SetScoreEngine.ShootOffEnd, side);
     }
 }

@@ -474,7 +474,7 @@ namespace ArcheryScoringSystem
             clearAheleteSetCoddingPelik();
 
             VariableSETactive = 6;
-            _engine.ClearEnd(6);
+            _engine.ClearEnd(SetScoreEngine.ShootOffEnd);
             // isShootOff true also clears the shoot-off specific state that ends 1 to 4 leave
             // alone.
             ClearSetRecordBoxes(Athlete1Set6, Athlete2Set6, txtEndScoreASet6, txtEndScoreBSet6,

@@ -697,7 +697,7 @@ using ArcheryScoringSystem.Timing;
 
         int IIanseoScoringForm.GetShootOffEndScore(Side side)
         {
-            return _engine.GetEndScore(6, side);
+            return _engine.GetEndScore(SetScoreEngine.ShootOffEnd, side);
         }
 
         void IIanseoScoringForm.DeclareShootOffWinner(Side side)

@@ -46,7 +46,7 @@ namespace ArcheryScoringSystem
         }
 
         // SO total (integer) from the per-end array.
-        int IIanseoScoringForm.GetShootOffEndScore(Side side) => _engine.GetEndScore(6, side);
+        int IIanseoScoringForm.GetShootOffEndScore(Side side) => _engine.GetEndScore(SetScoreEngine.ShootOffEnd, side);
 
         /// <summary>
         /// A shoot-off winner declared through the interface takes the same path as the operator
@@ -517,7 +517,7 @@ namespace ArcheryScoringSystem
             clearAheleteSetCoddingPelik();
             VariableSETactive = 6;
 
-            _engine.ClearEnd(6);
+            _engine.ClearEnd(SetScoreEngine.ShootOffEnd);
             ClearSetRecordBoxes(Athlete1Set6, Athlete2Set6,
                 txtEndScoreASet6, txtEndScoreBSet6, txtMatchScoreASet6, txtMatchScoreBSet6,
                 isShootOff: true);

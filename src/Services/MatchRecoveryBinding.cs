@@ -64,8 +64,8 @@ namespace ArcheryScoringSystem.Services
                 {
                     // The shoot-off is stored as set 6 whatever RegularEnds is, and is sized by
                     // ShootOffArrows instead of ArrowsPerEnd.
-                    snap.SetArrow(6, 'A', pos, _engine.GetArrow(6, Side.A, pos));
-                    snap.SetArrow(6, 'B', pos, _engine.GetArrow(6, Side.B, pos));
+                    snap.SetArrow(6, 'A', pos, _engine.GetArrow(SetScoreEngine.ShootOffEnd, Side.A, pos));
+                    snap.SetArrow(6, 'B', pos, _engine.GetArrow(SetScoreEngine.ShootOffEnd, Side.B, pos));
                 }
 
                 // A pristine session -- no active set and nothing scored -- isn't worth persisting.
