@@ -1157,7 +1157,7 @@ namespace ArcheryScoringSystem
             this.txtArrowB1.Size = new System.Drawing.Size(91, 69);
             this.txtArrowB1.TabIndex = 10;
             this.txtArrowB1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.txtArrowB1.TextChanged += new System.EventHandler(this.txtArrowB1_OnValueChangedREPAIR);
+            this.txtArrowB1.TextChanged += new System.EventHandler(this.txtArrowB1_OnValueChanged);
             this.txtArrowB1.Enter += new System.EventHandler(this.txtArrowB1_Enter);
             this.txtArrowB1.Leave += new System.EventHandler(this.txtArrowB1_Leave);
 

@@ -172,7 +172,7 @@ namespace ArcheryScoringSystem
         private void txtArrowA2_TextChanged(object sender, EventArgs e) => OnAthlete1ScoreChanged();
         private void txtArrowA3_OnValueChanged(object sender, EventArgs e) => OnAthlete1ScoreChanged();
         private void txtArrowA4_OnValueChanged(object sender, EventArgs e) => OnAthlete1ScoreChanged();
-        private void txtArrowB1_OnValueChangedREPAIR(object sender, EventArgs e) => OnAthlete2ScoreChanged();
+        private void txtArrowB1_OnValueChanged(object sender, EventArgs e) => OnAthlete2ScoreChanged();
         private void txtArrowB2_OnValueChanged(object sender, EventArgs e) => OnAthlete2ScoreChanged();
         private void txtArrowB3_OnValueChanged(object sender, EventArgs e) => OnAthlete2ScoreChanged();
         private void txtArrowB4_OnValueChanged(object sender, EventArgs e) => OnAthlete2ScoreChanged();
