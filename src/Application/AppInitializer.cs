@@ -48,6 +48,7 @@ namespace ArcheryScoringSystem.Application
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error);
                 System.Windows.Forms.Application.Exit();
+                Environment.Exit(1);
             }
         }
 
