@@ -86,7 +86,7 @@ namespace ArcheryScoringSystem
                 // and y in the high word. The short casts keep negative coordinates on a monitor
                 // left of or above the primary one; for example, a low word of 0xFFF6 gives x =
                 // -10, not 65526.
-                int lParam = m.LParam.ToInt32();
+                int lParam = unchecked((int)m.LParam.ToInt64());
                 Point cursor = this.PointToClient(new Point((short)(lParam & 0xFFFF), (short)(lParam >> 16)));
                 // The grip square is in client coordinates, which is why the cursor is converted
                 // with PointToClient before this test.
