@@ -117,7 +117,7 @@ namespace ArcheryScoringSystem
                     base.WndProc(ref m);
                     // The low 16 bits of LParam hold the screen X and the high bits hold Y. For
                     // example, 0x00C80064 gives the point (100, 200).
-                    var pos = this.PointToClient(new Point((int)m.LParam & 0xFFFF, (int)m.LParam >> 16));
+                    var pos = this.PointToClient(new Point(unchecked((short)(long)m.LParam), unchecked((short)((long)m.LParam >> 16))));
                     if (sizeGripRectangle.Contains(pos))
                         m.Result = new IntPtr(HTBOTTOMRIGHT);
                     break;
