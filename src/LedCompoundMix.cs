@@ -639,6 +639,14 @@ namespace ArcheryScoringSystem
             Utilities.MarkColorHelper.ApplyFontFamily(labelArrowB2, _fontFamilyMarksTotal);
             Utilities.MarkColorHelper.ApplyFontFamily(labelArrowB3, _fontFamilyMarksTotal);
             Utilities.MarkColorHelper.ApplyFontFamily(labelArrowB4, _fontFamilyMarksTotal);
+            Utilities.MarkColorHelper.ApplyFontFamily(labelArrowA1_M, _fontFamilyMarksTotal);
+            Utilities.MarkColorHelper.ApplyFontFamily(labelArrowA2_M, _fontFamilyMarksTotal);
+            Utilities.MarkColorHelper.ApplyFontFamily(labelArrowA3_M, _fontFamilyMarksTotal);
+            Utilities.MarkColorHelper.ApplyFontFamily(labelArrowA4_M, _fontFamilyMarksTotal);
+            Utilities.MarkColorHelper.ApplyFontFamily(labelArrowB1_M, _fontFamilyMarksTotal);
+            Utilities.MarkColorHelper.ApplyFontFamily(labelArrowB2_M, _fontFamilyMarksTotal);
+            Utilities.MarkColorHelper.ApplyFontFamily(labelArrowB3_M, _fontFamilyMarksTotal);
+            Utilities.MarkColorHelper.ApplyFontFamily(labelArrowB4_M, _fontFamilyMarksTotal);
             // End totals share the marks family, in both layouts.
             Utilities.MarkColorHelper.ApplyFontFamily(labelEndScoreA, _fontFamilyMarksTotal);
             Utilities.MarkColorHelper.ApplyFontFamily(labelEndScoreB, _fontFamilyMarksTotal);
