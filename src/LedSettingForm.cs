@@ -36,8 +36,9 @@ namespace ArcheryScoringSystem
         private bool _pointLeadingColorEnabled = true;
         private bool _marksColoringEnabled     = true;
         /// <summary>
-        /// Set for the whole of Load so the ValueChanged handlers ignore the programmatic Value
-        /// assignments. Without it, each assignment would push a half-loaded size to the display
+        /// Set for the whole of Load, and while the size spinners are resynced after scaling, so the
+        /// ValueChanged handlers ignore the programmatic Value assignments. Without it, each
+        /// assignment would push a half-loaded size to the display
         /// and save settings while the remaining spinners still hold designer defaults.
         /// </summary>
         private bool _loading;
@@ -140,21 +141,7 @@ namespace ArcheryScoringSystem
         private void LedSettingForm_Load(object sender, EventArgs e)
         {
             _loading = true;
-            // Read the LIVE panel geometry, not the LED size config — otherwise the spinners
-            // would jump back to the saved size every time this window reopens, looking like
-            // the size "didn't apply" even though the panels are bigger on screen.
-            Size rect = _display.GetPanelsSize();
-            // NumericUpDown throws when Value falls outside Minimum..Maximum, so the live size is
-            // clamped first. A live width of 3200 shows as 3000 here, and the panels keep 3200
-            // until a size spinner is edited.
-            nudRectW.Value = Clamp(rect.Width,  nudRectW.Minimum, nudRectW.Maximum);
-            nudRectH.Value = Clamp(rect.Height, nudRectH.Minimum, nudRectH.Maximum);
-
-            // The M-suffixed display members back the "LED Square" group, and the unsuffixed ones
-            // back "LED Rectangle".
-            Size msz = _display.GetPanelsMSize();
-            nudSquareW.Value = Clamp(msz.Width,  nudSquareW.Minimum, nudSquareW.Maximum);
-            nudSquareH.Value = Clamp(msz.Height, nudSquareH.Minimum, nudSquareH.Maximum);
+            SyncSizeSpinners();
 
             // With no settings file, the font-size spinners keep their designer values, the toggle
             // fields keep their initial values, and nothing in this block is pushed to the
@@ -589,10 +576,32 @@ namespace ArcheryScoringSystem
 
         // ── Rect scale ─────────────────────────────────────────────────────
         private void btnRectScaleDown_Click(object sender, EventArgs e)
-        { _display.ScalePanels(ScaleFactorDown); SaveCurrentSettings(); }
+        { _display.ScalePanels(ScaleFactorDown); SyncSizeSpinners(); SaveCurrentSettings(); }
 
         private void btnRectScaleUp_Click(object sender, EventArgs e)
-        { _display.ScalePanels(ScaleFactor); SaveCurrentSettings(); }
+        { _display.ScalePanels(ScaleFactor); SyncSizeSpinners(); SaveCurrentSettings(); }
+
+        private void SyncSizeSpinners()
+        {
+            bool wasLoading = _loading;
+            _loading = true;
+            // Read the LIVE panel geometry, not the LED size config — otherwise the spinners
+            // would jump back to the saved size every time this window reopens, looking like
+            // the size "didn't apply" even though the panels are bigger on screen.
+            Size rect = _display.GetPanelsSize();
+            // NumericUpDown throws when Value falls outside Minimum..Maximum, so the live size is
+            // clamped first. A live width of 3200 shows as 3000 here, and the panels keep 3200
+            // until a size spinner is edited.
+            nudRectW.Value = Clamp(rect.Width,  nudRectW.Minimum, nudRectW.Maximum);
+            nudRectH.Value = Clamp(rect.Height, nudRectH.Minimum, nudRectH.Maximum);
+
+            // The M-suffixed display members back the "LED Square" group, and the unsuffixed ones
+            // back "LED Rectangle".
+            Size msz = _display.GetPanelsMSize();
+            nudSquareW.Value = Clamp(msz.Width,  nudSquareW.Minimum, nudSquareW.Maximum);
+            nudSquareH.Value = Clamp(msz.Height, nudSquareH.Minimum, nudSquareH.Maximum);
+            _loading = wasLoading;
+        }
 
         /// <summary>
         /// Only the live display changes here. Panel visibility is not among the saved settings,
@@ -622,10 +631,10 @@ namespace ArcheryScoringSystem
         { _display.ScrollPanelsM(1); UpdateScrollTexts(); SaveCurrentSettings(); }
 
         private void btnSquareScaleDown_Click(object sender, EventArgs e)
-        { _display.ScalePanelsM(ScaleFactorDown); SaveCurrentSettings(); }
+        { _display.ScalePanelsM(ScaleFactorDown); SyncSizeSpinners(); SaveCurrentSettings(); }
 
         private void btnSquareScaleUp_Click(object sender, EventArgs e)
-        { _display.ScalePanelsM(ScaleFactor); SaveCurrentSettings(); }
+        { _display.ScalePanelsM(ScaleFactor); SyncSizeSpinners(); SaveCurrentSettings(); }
 
         private void btnToggleSquare_Click(object sender, EventArgs e)
         {
