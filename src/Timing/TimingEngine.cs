@@ -70,12 +70,13 @@ namespace ArcheryScoringSystem.Timing
 
         /// <summary>
         /// Sets both sides' shooting window to <paramref name="total"/> seconds with no
-        /// warning phase.
+        /// warning phase, after the loaded preparation time.
         /// </summary>
         public void SetShootOffDurations(int total)
         {
             for (int i = 0; i < 2; i++)
             {
+                _secRed[i] = _lastRed;
                 _secGreenYellow[i] = total;
                 _secYellow[i] = 0;
             }
@@ -95,11 +96,12 @@ namespace ArcheryScoringSystem.Timing
         /// Enters <paramref name="s"/> into the phase its turn state calls for: preparation
         /// when it has not started (<c>_giliran == 0</c>), shooting when it is ready to
         /// shoot (<c>1</c>) and warning otherwise. In per-arrow mode the clocks are
-        /// refreshed first and the side's turn counter text is updated afterwards.
+        /// refreshed first, except when the side resumes its own paused turn, and the side's
+        /// turn counter text is updated afterwards.
         /// </summary>
         private void EnterStartSide(Side s, List<TimingEffect> fx)
         {
-            if (_profile.PerArrowMode)
+            if (_profile.PerArrowMode && (_running || _activeSide != s || _giliranThreeArrows[Idx(s)] == 0))
             {
                 PerArrowClockRefresh(s, fx);
             }
@@ -199,14 +201,18 @@ namespace ArcheryScoringSystem.Timing
 
         public List<TimingEffect> ToggleHandover()
         {
-            // A running side in shooting or warning hands the clock to the other side; in every
-            // other state the press starts side A.
+            // A running side in shooting or warning hands the clock to the other side unless that
+            // side has finished; in every other state the press starts side A.
             if (_running && _activeSide != null)
             {
                 Side cur = _activeSide.Value;
                 TimingPhase p = _phase[Idx(cur)];
                 if (p == TimingPhase.Shooting || p == TimingPhase.Warning)
+                {
+                    if (_phase[Idx(Other(cur))] == TimingPhase.Done)
+                        return new List<TimingEffect>();
                     return StartSide(Other(cur));
+                }
             }
 
             return StartSide(Side.A);
