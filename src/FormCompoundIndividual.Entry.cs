@@ -86,7 +86,7 @@ namespace ArcheryScoringSystem
                 // The screen point is packed into LParam: low 16 bits are X, high 16 bits are Y.
                 // For example 0x00C80064 gives X = 100 and Y = 200 before conversion to client
                 // coordinates.
-                Point point = this.PointToClient(new Point(m.LParam.ToInt32() & 65535, m.LParam.ToInt32() >> 16));
+                Point point = this.PointToClient(new Point(unchecked((short)(long)m.LParam), unchecked((short)((long)m.LParam >> 16))));
                 if (sizeGripRectangle.Contains(point))
                 {
                     m.Result = (IntPtr)(HTBOTTOMRIGHT);

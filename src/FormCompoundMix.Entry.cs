@@ -142,7 +142,7 @@ namespace ArcheryScoringSystem
                 // The low and high 16 bits of LParam carry the screen X and Y of the pointer;
                 // these are converted to client coordinates to test against the grip.
                 Point posi = this.PointToClient(
-                    new Point(m.LParam.ToInt32() & 0xffff, m.LParam.ToInt32() >> 16));
+                    new Point(unchecked((short)(long)m.LParam), unchecked((short)((long)m.LParam >> 16))));
                 if (sizeGripRectangle.Contains(posi))
                 {
                     // Reporting the bottom-right border makes Windows resize this borderless form

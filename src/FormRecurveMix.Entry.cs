@@ -72,7 +72,7 @@ namespace ArcheryScoringSystem
                 // LParam carries screen coordinates, x in the low 16 bits and y in the high 16
                 // bits. Example: LParam 0x00C80064 gives x 100 and y 200 before conversion to
                 // client coordinates.
-                Point point = PointToClient(new Point(m.LParam.ToInt32() & 0xFFFF, m.LParam.ToInt32() >> 16));
+                Point point = PointToClient(new Point(unchecked((short)(long)m.LParam), unchecked((short)((long)m.LParam >> 16))));
                 if (sizeGripRectangle.Contains(point))
                 {
                     m.Result = new IntPtr(HTBOTTOMRIGHT);
