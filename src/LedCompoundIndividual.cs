@@ -396,6 +396,12 @@ namespace ArcheryScoringSystem
             MarkColorHelper.ApplyFontFamily(labelArrowB1, _fontFamilyMarksTotal);
             MarkColorHelper.ApplyFontFamily(labelArrowB2, _fontFamilyMarksTotal);
             MarkColorHelper.ApplyFontFamily(labelArrowB3, _fontFamilyMarksTotal);
+            MarkColorHelper.ApplyFontFamily(labelArrowA1_M, _fontFamilyMarksTotal);
+            MarkColorHelper.ApplyFontFamily(labelArrowA2_M, _fontFamilyMarksTotal);
+            MarkColorHelper.ApplyFontFamily(labelArrowA3_M, _fontFamilyMarksTotal);
+            MarkColorHelper.ApplyFontFamily(labelArrowB1_M, _fontFamilyMarksTotal);
+            MarkColorHelper.ApplyFontFamily(labelArrowB2_M, _fontFamilyMarksTotal);
+            MarkColorHelper.ApplyFontFamily(labelArrowB3_M, _fontFamilyMarksTotal);
             MarkColorHelper.ApplyFontFamily(labelEndScoreA, _fontFamilyMarksTotal);
             MarkColorHelper.ApplyFontFamily(labelEndScoreB, _fontFamilyMarksTotal);
             MarkColorHelper.ApplyFontFamily(labelEndScoreA_M, _fontFamilyMarksTotal);

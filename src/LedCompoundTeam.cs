@@ -264,6 +264,18 @@ namespace ArcheryScoringSystem
         MarkColorHelper.ApplyFontFamily(labelArrowB4, _fontFamilyMarksTotal);
         MarkColorHelper.ApplyFontFamily(labelArrowB5, _fontFamilyMarksTotal);
         MarkColorHelper.ApplyFontFamily(labelArrowB6, _fontFamilyMarksTotal);
+        MarkColorHelper.ApplyFontFamily(labelArrowA1_M, _fontFamilyMarksTotal);
+        MarkColorHelper.ApplyFontFamily(labelArrowA2_M, _fontFamilyMarksTotal);
+        MarkColorHelper.ApplyFontFamily(labelArrowA3_M, _fontFamilyMarksTotal);
+        MarkColorHelper.ApplyFontFamily(labelArrowA4_M, _fontFamilyMarksTotal);
+        MarkColorHelper.ApplyFontFamily(labelArrowA5_M, _fontFamilyMarksTotal);
+        MarkColorHelper.ApplyFontFamily(labelArrowA6_M, _fontFamilyMarksTotal);
+        MarkColorHelper.ApplyFontFamily(labelArrowB1_M, _fontFamilyMarksTotal);
+        MarkColorHelper.ApplyFontFamily(labelArrowB2_M, _fontFamilyMarksTotal);
+        MarkColorHelper.ApplyFontFamily(labelArrowB3_M, _fontFamilyMarksTotal);
+        MarkColorHelper.ApplyFontFamily(labelArrowB4_M, _fontFamilyMarksTotal);
+        MarkColorHelper.ApplyFontFamily(labelArrowB5_M, _fontFamilyMarksTotal);
+        MarkColorHelper.ApplyFontFamily(labelArrowB6_M, _fontFamilyMarksTotal);
         MarkColorHelper.ApplyFontFamily(labelEndScoreA, _fontFamilyMarksTotal);
         MarkColorHelper.ApplyFontFamily(labelEndScoreB, _fontFamilyMarksTotal);
         MarkColorHelper.ApplyFontFamily(labelEndScoreA_M, _fontFamilyMarksTotal);
