@@ -93,6 +93,16 @@ namespace ArcheryScoringSystem.Tests
             Assert.Equal(TimingPhase.Idle, timing.Engine.PhaseOf(Side.B));
             // The stop buzzer plays the sound picked in the combo box.
             Assert.Equal(sound.SelectedItem, Field<string>(Field<SoundServiceWinMM>(F, "_soundService"), "_soundName"));
+
+            // Once A's time has run out and B shoots, Space does not start A again.
+            Press("buttonStartAthlete1");
+            while (timing.Engine.PhaseOf(Side.A) != TimingPhase.Done) { ms += 200000; timing.OnHardwareTick(); }
+            Assert.True(Key(Keys.Space));
+            Assert.Equal(TimingPhase.Done, timing.Engine.PhaseOf(Side.A));
+            Assert.Equal(Side.B, timing.Engine.ActiveSide);
+            // A shoot-off opened while an end is paused still begins with the full preparation.
+            Press("buttonPauseAthlete", "btnShootOff", "buttonStartAthlete1");
+            Assert.Equal("10", Lbl("labelSecArcherAthlete1").Text);
         }
 
         [Fact]

@@ -170,8 +170,14 @@ namespace ArcheryScoringSystem.Tests
             for (int i = 0; i < 12; i++) timing.OnTick();
             Assert.Equal(new[] { "19", "1/3" }, new[] { Text("labelSecArcherAthlete1"), Text("label14") });
             Assert.Equal("19", Led("labelTimerA"));
+            // Pause and Start go on with the same arrow's countdown.
+            Click("buttonPauseAthlete");
+            Click("buttonStartAthlete1");
+            Assert.Equal(new[] { "19", "1/3" }, new[] { Text("labelSecArcherAthlete1"), Text("label14") });
             Key(Keys.Space);
             Assert.Equal(new[] { "20", "1/3" }, new[] { Text("labelSecArcherAthlete2"), Text("label15") });
+            Key(Keys.Space);
+            Assert.Equal(new[] { "20", "2/3" }, new[] { Text("labelSecArcherAthlete1"), Text("label14") });
             Click("buttonStopAthlete");
             Assert.False(timing.Engine.IsAnyPhaseRunning);
 

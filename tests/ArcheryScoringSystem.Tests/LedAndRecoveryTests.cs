@@ -93,6 +93,13 @@ namespace ArcheryScoringSystem.Tests
             TestUtil.Field<NumericUpDown>(settings, "nudRectFontTimer").Value = 44;
             TestUtil.Field<NumericUpDown>(settings, "nudRectW").Value = 500;
             Assert.Equal(44f, TestUtil.Field<Label>(LedOf(form), "labelTimerA").Font.Size);
+            // Editing one size spinner after Scale keeps the scaled other dimension.
+            TestUtil.Click(TestUtil.Field<Button>(settings, "btnRectScaleUp"));
+            int scaledW = LedOf(form).GetPanelsSize().Width;
+            Assert.NotEqual(500, scaledW);
+            TestUtil.Field<NumericUpDown>(settings, "nudRectH").Value += 1;
+            Assert.Equal(scaledW, LedOf(form).GetPanelsSize().Width);
+            TestUtil.Field<NumericUpDown>(settings, "nudRectW").Value = 500;
             CloseAll(settings, form);
 
             Assert.True(LedSettingsService.Exists());
