@@ -38,8 +38,8 @@ namespace ArcheryScoringSystem
         /// <summary>
         /// Set for the whole of Load, and while the size spinners are resynced after scaling, so the
         /// ValueChanged handlers ignore the programmatic Value assignments. Without it, each
-        /// assignment would push a half-loaded size to the display
-        /// and save settings while the remaining spinners still hold designer defaults.
+        /// assignment would push a half-loaded size to the display and save settings while the
+        /// remaining spinners still hold designer defaults.
         /// </summary>
         private bool _loading;
 
